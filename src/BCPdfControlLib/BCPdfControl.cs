@@ -1,0 +1,115 @@
+namespace BCPdfControlLib {
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    using System.Collections;
+    using System.Threading;
+    
+    
+    internal sealed partial class __BCPdfControl_EventProvider : __BCPdfControl_Event, IDisposable {
+        
+        private ArrayList m_aEventSinkHelpers;
+        
+        private IConnectionPoint m_ConnectionPoint;
+        
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private __BCPdfControl_AfterDeleteEventHandler jm;
+        
+        private __BCPdfControl_AfterSignEventHandler jn;
+
+        /// <summary>
+        /// The explicit cast throws InvalidCastException when obj1 does not implement
+        /// IConnectionPointContainer. A null obj1 is stored as null without error.
+        /// </summary>
+        public __BCPdfControl_EventProvider(object obj1) {
+            m_ConnectionPointContainer = ((IConnectionPointContainer)(obj1));
+        }
+
+        /// <summary>
+        /// Lock-free add. It reads jn, builds the combined delegate, and stores it only if jn still
+        /// holds the value it read; otherwise it retries with the newer value. This way concurrent
+        /// adds and removes never drop a handler. Adding null leaves the list unchanged.
+        /// </summary>
+        public event __BCPdfControl_AfterSignEventHandler AfterSign {
+            add {
+                __BCPdfControl_AfterSignEventHandler handler;
+                __BCPdfControl_AfterSignEventHandler handler2;
+                handler = jn;
+                do {
+                    handler2 = handler;
+                    __BCPdfControl_AfterSignEventHandler handler3 = ((__BCPdfControl_AfterSignEventHandler)(Delegate.Combine(handler2, value)));
+                    // The loop test compares object references because delegate equality compares
+                    // invocation lists. That could match an equal but different instance stored by
+                    // another thread, and the loop would exit without storing.
+                    handler = Interlocked.CompareExchange(ref this.jn, handler3, handler2);
+                }
+                while (((object)handler != (object)handler2));
+            }
+            remove {
+                __BCPdfControl_AfterSignEventHandler handler;
+                __BCPdfControl_AfterSignEventHandler handler2;
+                handler = jn;
+                do {
+                    handler2 = handler;
+                    // Removing a handler that is not in the list leaves jn unchanged. Removing the
+                    // last one sets jn to null.
+                    __BCPdfControl_AfterSignEventHandler handler3 = ((__BCPdfControl_AfterSignEventHandler)(Delegate.Remove(handler2, value)));
+                    handler = Interlocked.CompareExchange(ref this.jn, handler3, handler2);
+                }
+                while (((object)handler != (object)handler2));
+            }
+        }
+
+        /// <summary>
+        /// Uses the same retry pattern as AfterSign, applied to jm.
+        /// </summary>
+        public event __BCPdfControl_AfterDeleteEventHandler AfterDelete {
+            add {
+                __BCPdfControl_AfterDeleteEventHandler handler;
+                __BCPdfControl_AfterDeleteEventHandler handler2;
+                handler = jm;
+                do {
+                    handler2 = handler;
+                    __BCPdfControl_AfterDeleteEventHandler handler3 = ((__BCPdfControl_AfterDeleteEventHandler)(Delegate.Combine(handler2, value)));
+                    handler = Interlocked.CompareExchange(ref this.jm, handler3, handler2);
+                }
+                while (((object)handler != (object)handler2));
+            }
+            remove {
+                __BCPdfControl_AfterDeleteEventHandler handler;
+                __BCPdfControl_AfterDeleteEventHandler handler2;
+                handler = jm;
+                do {
+                    handler2 = handler;
+                    __BCPdfControl_AfterDeleteEventHandler handler3 = ((__BCPdfControl_AfterDeleteEventHandler)(Delegate.Remove(handler2, value)));
+                    handler = Interlocked.CompareExchange(ref this.jm, handler3, handler2);
+                }
+                while (((object)handler != (object)handler2));
+            }
+        }
+    }
+    
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public sealed partial class __BCPdfControl_SinkHelper : __BCPdfControl {
+        
+        /// <summary>
+        /// Starts at 0; nothing in this class changes it.
+        /// </summary>
+        public int m_dwCookie = 0;
+        
+        /// <summary>
+        /// Public and null until assigned; assignment replaces rather than combines.
+        /// </summary>
+        public __BCPdfControl_AfterSignEventHandler m_AfterSignDelegate = null;
+        
+        public __BCPdfControl_AfterDeleteEventHandler m_AfterDeleteDelegate = null;
+
+        /// <summary>
+        /// Internal, so only code in this assembly can create a sink.
+        /// </summary>
+        internal __BCPdfControl_SinkHelper() {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace HWPOSTILLib
+{
+	/// <summary>
+	/// Takes no arguments, so a handler must read the pen colour from the component.
+	/// </summary>
+	public delegate void _DHWPostilEvents_NotifyChangePenColorEventHandler();
+}

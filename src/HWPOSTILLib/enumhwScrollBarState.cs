@@ -1,0 +1,12 @@
+namespace HWPOSTILLib
+{
+	/// <summary>
+	/// Implicitly numbered 0 to 2; the order fixes the value sent for each state.
+	/// </summary>
+	public enum enumhwScrollBarState
+	{
+		hwScrollBarSHOWWITHBUTTON,
+		hwScrollBarSHOWWITHOUTBUTTON,
+		hwScrollBarHIDE
+	}
+}

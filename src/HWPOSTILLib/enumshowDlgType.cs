@@ -1,0 +1,11 @@
+namespace HWPOSTILLib
+{
+	/// <summary>
+	/// Numbered 0 for single and 1 for multiple file selection.
+	/// </summary>
+	public enum enumshowDlgType
+	{
+		showDlgSelFile,
+		showDlgMultiSelFile
+	}
+}

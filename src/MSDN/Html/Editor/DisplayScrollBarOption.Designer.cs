@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+
+using mshtml;
+
+namespace MSDN.Html.Editor
+{
+    public enum DisplayScrollBarOption : int
+    {
+        Yes,
+        No,
+        Auto,
+    }
+}

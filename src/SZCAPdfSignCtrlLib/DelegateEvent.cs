@@ -1,0 +1,27 @@
+using System.Runtime.InteropServices;
+
+namespace SZCAPdfSignCtrlLib
+{
+    /// <summary>
+    /// Event callbacks raised by the COM signing control; the path arrives as a COM BSTR and is
+    /// marshalled to a managed string before the handler runs.
+    /// </summary>
+    public delegate void _DSZCAPdfSignCtrlEvents_OnOpenFileEventHandler([MarshalAs(UnmanagedType.BStr)] string lpctstrOpenFilePath);
+
+    public delegate void _DSZCAPdfSignCtrlEvents_OnPageNoChangedEventHandler(int lNewPageNo);
+
+    public delegate void _DSZCAPdfSignCtrlEvents_OnPreHandWriteEventHandler();
+
+    public delegate void _DSZCAPdfSignCtrlEvents_OnPrePagingSealEventHandler();
+
+    public delegate void _DSZCAPdfSignCtrlEvents_OnPrePrivSealEventHandler();
+
+    public delegate void _DSZCAPdfSignCtrlEvents_OnPrePubSealEventHandler();
+
+    public delegate void _DSZCAPdfSignCtrlEvents_OnSaveAsEventHandler();
+
+    /// <summary>
+    /// The waiting type is passed through as a raw integer.
+    /// </summary>
+    public delegate void _DSZCAPdfSignCtrlEvents_OnStartWaitingEventHandler(int lWaitingType);
+}
