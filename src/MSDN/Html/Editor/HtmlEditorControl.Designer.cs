@@ -3,8 +3,6 @@ using System.Web.UI;
 
 
 using Ole = Aldedor.COM.IOleCommandTarget;
-using OwWord = Microsoft.Office.Interop.Word;
-using mshtml;
 
 namespace MSDN.Html.Editor
 {
