@@ -33,7 +33,7 @@ namespace AxPlugInLibNEW
 		/// null again if the cast failed. Every member checks it first and throws
 		/// InvalidActiveXStateException rather than a NullReferenceException.
 		/// </summary>
-		private PlugInLibNEW.IPDF ocx;
+		private PlugInLib.IPDF ocx;
 		
 		public event IPDFEvents_OnBatchSealSignFinishEventHandler OnBatchSealSignFinish;
 		
@@ -140,7 +140,7 @@ namespace AxPlugInLibNEW
 			try {
 				// GetOcx returns the raw control object. The cast goes through COM QueryInterface,
 				// so it fails if the registered control behind the class id does not expose IPDF.
-				this.ocx = ((PlugInLibNEW.IPDF)(this.GetOcx()));
+				this.ocx = ((PlugInLib.IPDF)(this.GetOcx()));
 			}
 			catch (System.Exception ) {
 			}
@@ -320,7 +320,7 @@ namespace AxPlugInLibNEW
 				// Advises the control's IPDFEvents connection point with the multicaster. The
 				// cookie must be kept so DetachSink can unadvise. If it were dropped, the control
 				// would keep calling a sink that is no longer wanted.
-				this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(PlugInLibNEW.IPDFEvents));
+				this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(PlugInLib.IPDFEvents));
 			}
 			catch (System.Exception ) {
 			}

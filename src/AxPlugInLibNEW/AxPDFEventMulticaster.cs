@@ -8,7 +8,7 @@ namespace AxPlugInLibNEW
     /// component calls as its event callbacks.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
-    public class AxPDFEventMulticaster : PlugInLibNEW.IPDFEvents
+    public class AxPDFEventMulticaster : PlugInLib.IPDFEvents
     {
         private AxPDF parent;
 

@@ -1,4 +1,4 @@
-using PlugInLibNEW; 
+using PlugInLib; 
 using System; 
 using System.ComponentModel; 
 using System.Runtime.InteropServices; 

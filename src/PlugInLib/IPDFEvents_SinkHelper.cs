@@ -26,5 +26,53 @@ namespace PlugInLib {
 		/// </summary>
 		internal IPDFEvents_SinkHelper() {
 		}
+
+		public void OnBatchSealSignFinish(int lSuccessCount, int lFailedCount, string bstrSuccessIdList) {
+			if (this.m_OnBatchSealSignFinishDelegate != null) {
+				this.m_OnBatchSealSignFinishDelegate(lSuccessCount, lFailedCount, bstrSuccessIdList);
+			}
+		}
+
+		public void OnConvertFileToPdfFinish(int lType, int lResult) {
+			if (this.m_OnConvertFileToPdfFinishDelegate != null) {
+				this.m_OnConvertFileToPdfFinishDelegate(lType, lResult);
+			}
+		}
+
+		public void OnHandSignFinish(int lTpye, int lErrCode) {
+			if (this.m_OnHandSignFinishDelegate != null) {
+				this.m_OnHandSignFinishDelegate(lTpye, lErrCode);
+			}
+		}
+
+		public void OnLoadUrlFinish(int lType, int lErrCode) {
+			if (this.m_OnLoadUrlFinishDelegate != null) {
+				this.m_OnLoadUrlFinishDelegate(lType, lErrCode);
+			}
+		}
+
+		public void OnSignatureDelete(int lType, int lErrCode) {
+			if (this.m_OnSignatureDeleteDelegate != null) {
+				this.m_OnSignatureDeleteDelegate(lType, lErrCode);
+			}
+		}
+
+		public void OnSignFinish(int lType, int lErrCode) {
+			if (this.m_OnSignFinishDelegate != null) {
+				this.m_OnSignFinishDelegate(lType, lErrCode);
+			}
+		}
+
+		public void OnSignSilienceFinish(int lType, int lErrCode) {
+			if (this.m_OnSignSilienceFinishDelegate != null) {
+				this.m_OnSignSilienceFinishDelegate(lType, lErrCode);
+			}
+		}
+
+		public void OnUploadFinish(int lType, int lErrCode) {
+			if (this.m_OnUploadFinishDelegate != null) {
+				this.m_OnUploadFinishDelegate(lType, lErrCode);
+			}
+		}
 	}
 }
