@@ -2,6 +2,14 @@ using System.Runtime.InteropServices;
 
 namespace SZCAPdfSignCtrlLib
 {
+    public delegate void _DSZCAPdfSignCtrlEvents_ClickEventHandler();
+
+    public delegate void _DSZCAPdfSignCtrlEvents_OnBookMarkSwitchEventHandler(int lCurState);
+
+    public delegate void _DSZCAPdfSignCtrlEvents_OnDoSealSuccessEventHandler();
+
+    public delegate void _DSZCAPdfSignCtrlEvents_OnEndWaitEventHandler(int lRet);
+
     /// <summary>
     /// Event callbacks raised by the COM signing control; the path arrives as a COM BSTR and is
     /// marshalled to a managed string before the handler runs.
