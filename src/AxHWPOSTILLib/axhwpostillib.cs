@@ -170,6 +170,8 @@ namespace AxHWPOSTILLib {
         }
     }
     
+    public delegate void _DHWPostilEvents_JSNotifyBeforeActionEventHandler(object sender, _DHWPostilEvents_JSNotifyBeforeActionEvent e);
+    
     /// <summary>
     /// Event argument classes hold plain public fields copied from the callback parameters. Only
     /// the plContinue fields are read back after handlers run. Changes to any other field are
@@ -189,6 +191,8 @@ namespace AxHWPOSTILLib {
         }
     }
     
+    public delegate void _DHWPostilEvents_JSNotifyMenuMsgEventHandler(object sender, _DHWPostilEvents_JSNotifyMenuMsgEvent e);
+    
     public class _DHWPostilEvents_JSNotifyMenuMsgEvent {
         public int lCmd;
         
@@ -196,6 +200,8 @@ namespace AxHWPOSTILLib {
             this.lCmd = lCmd;
         }
     }
+    
+    public delegate void _DHWPostilEvents_NotifyAfterActionEventHandler(object sender, _DHWPostilEvents_NotifyAfterActionEvent e);
     
     public class _DHWPostilEvents_NotifyAfterActionEvent {
         public int lActionType;
@@ -210,6 +216,8 @@ namespace AxHWPOSTILLib {
             this.strValue = strValue;
         }
     }
+    
+    public delegate void _DHWPostilEvents_NotifyBeforeActionEventHandler(object sender, _DHWPostilEvents_NotifyBeforeActionEvent e);
     
     /// <summary>
     /// plContinue here is the only field in this class the multicaster reads after the handlers
@@ -231,6 +239,8 @@ namespace AxHWPOSTILLib {
         }
     }
     
+    public delegate void _DHWPostilEvents_NotifyChangeValueEventHandler(object sender, _DHWPostilEvents_NotifyChangeValueEvent e);
+    
     public class _DHWPostilEvents_NotifyChangeValueEvent {
         public string pcName;
         public string pcNewValue;
@@ -241,6 +251,8 @@ namespace AxHWPOSTILLib {
         }
     }
     
+    public delegate void _DHWPostilEvents_NotifyClickEventHandler(object sender, _DHWPostilEvents_NotifyClickEvent e);
+    
     public class _DHWPostilEvents_NotifyClickEvent {
         public string pcName;
         
@@ -248,6 +260,8 @@ namespace AxHWPOSTILLib {
             this.pcName = pcName;
         }
     }
+    
+    public delegate void _DHWPostilEvents_NotifyDocOpenedEventHandler(object sender, _DHWPostilEvents_NotifyDocOpenedEvent e);
     
     public class _DHWPostilEvents_NotifyDocOpenedEvent {
         public int lOpenResult;
@@ -257,6 +271,8 @@ namespace AxHWPOSTILLib {
         }
     }
     
+    public delegate void _DHWPostilEvents_NotifyDocumentEventEventHandler(object sender, _DHWPostilEvents_NotifyDocumentEventEvent e);
+    
     public class _DHWPostilEvents_NotifyDocumentEventEvent {
         public string strName;
         
@@ -264,6 +280,8 @@ namespace AxHWPOSTILLib {
             this.strName = strName;
         }
     }
+    
+    public delegate void _DHWPostilEvents_NotifyLineActionEventHandler(object sender, _DHWPostilEvents_NotifyLineActionEvent e);
     
     public class _DHWPostilEvents_NotifyLineActionEvent {
         public int lEndPos;
@@ -276,6 +294,8 @@ namespace AxHWPOSTILLib {
             this.lEndPos = lEndPos;
         }
     }
+    
+    public delegate void _DHWPostilEvents_NotifyMenuMsgEventHandler(object sender, _DHWPostilEvents_NotifyMenuMsgEvent e);
     
     /// <summary>
     /// plContinue carries the handler's decision on the menu command back to the control. lCmd is
@@ -291,6 +311,8 @@ namespace AxHWPOSTILLib {
         }
     }
     
+    public delegate void _DHWPostilEvents_NotifyPosChangeEventHandler(object sender, _DHWPostilEvents_NotifyPosChangeEvent e);
+    
     public class _DHWPostilEvents_NotifyPosChangeEvent {
         public string pcNoteName;
         
@@ -299,6 +321,8 @@ namespace AxHWPOSTILLib {
         }
     }
     
+    public delegate void _DHWPostilEvents_NotifyResetEventHandler(object sender, _DHWPostilEvents_NotifyResetEvent e);
+    
     public class _DHWPostilEvents_NotifyResetEvent {
         public string pcName;
         
@@ -306,6 +330,8 @@ namespace AxHWPOSTILLib {
             this.pcName = pcName;
         }
     }
+    
+    public delegate void _DHWPostilEvents_NotifySelectEventHandler(object sender, _DHWPostilEvents_NotifySelectEvent e);
     
     public class _DHWPostilEvents_NotifySelectEvent {
         public int lNoteType;
@@ -316,6 +342,8 @@ namespace AxHWPOSTILLib {
             this.lNoteType = lNoteType;
         }
     }
+    
+    public delegate void _DHWPostilEvents_NotifySumbitEventHandler(object sender, _DHWPostilEvents_NotifySumbitEvent e);
     
     /// <summary>
     /// The spelling matches the NotifySumbit callback and the raise method that use this type.

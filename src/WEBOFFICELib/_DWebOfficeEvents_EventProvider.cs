@@ -1,0 +1,27 @@
+namespace WEBOFFICELib {
+    using System;
+    using System.Runtime.InteropServices.ComTypes;
+
+    /// <summary>
+    /// Keeps the subscriber lists of the control's events for the connection point container it is
+    /// made for.
+    /// </summary>
+    internal sealed class _DWebOfficeEvents_EventProvider : _DWebOfficeEvents_Event, IDisposable {
+
+        private IConnectionPointContainer m_ConnectionPointContainer;
+
+        public event _DWebOfficeEvents_NotifyCtrlReadyEventHandler NotifyCtrlReady;
+
+        public event _DWebOfficeEvents_NotifyToolBarClickEventHandler NotifyToolBarClick;
+
+        public event _DWebOfficeEvents_NotifyWordEventEventHandler NotifyWordEvent;
+
+        public _DWebOfficeEvents_EventProvider(object obj1) {
+            this.m_ConnectionPointContainer = (IConnectionPointContainer)obj1;
+        }
+
+        public void Dispose() {
+            GC.SuppressFinalize(this);
+        }
+    }
+}
