@@ -1,6 +1,5 @@
 namespace iWebPDFEditorLib
 {
-    using Microsoft.Office.Interop.Word;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;

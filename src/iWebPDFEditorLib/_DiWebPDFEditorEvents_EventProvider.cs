@@ -1,0 +1,28 @@
+namespace iWebPDFEditorLib
+{
+    using System;
+    using System.Runtime.InteropServices.ComTypes;
+
+    /// <summary>
+    /// Keeps the subscriber lists of the control's signature events for the connection point
+    /// container it is made for.
+    /// </summary>
+    internal sealed class _DiWebPDFEditorEvents_EventProvider : _DiWebPDFEditorEvents_Event, IDisposable
+    {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+
+        public event _DiWebPDFEditorEvents_DeleteSignFinishEventHandler DeleteSignFinish;
+
+        public event _DiWebPDFEditorEvents_SignFinishEventHandler SignFinish;
+
+        public _DiWebPDFEditorEvents_EventProvider(object obj1)
+        {
+            this.m_ConnectionPointContainer = (IConnectionPointContainer)obj1;
+        }
+
+        public void Dispose()
+        {
+            GC.SuppressFinalize(this);
+        }
+    }
+}
