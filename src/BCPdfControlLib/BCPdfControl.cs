@@ -6,6 +6,13 @@ namespace BCPdfControlLib {
     using System.Threading;
     
     
+    /// <summary>
+    /// Coclass interface of the PDF viewer control: its default dispatch interface and its events.
+    /// </summary>
+    [ComImport, Guid("EA902B8D-2225-4DB7-8093-DE8799768EF7"), CoClass(typeof(BCPdfControlClass))]
+    public interface BCPdfControl : _BCPdfControl, __BCPdfControl_Event {
+    }
+    
     internal sealed partial class __BCPdfControl_EventProvider : __BCPdfControl_Event, IDisposable {
         
         private ArrayList m_aEventSinkHelpers;
@@ -88,6 +95,10 @@ namespace BCPdfControlLib {
                 while (((object)handler != (object)handler2));
             }
         }
+
+        public void Dispose() {
+            GC.SuppressFinalize(this);
+        }
     }
     
     [TypeLibType(TypeLibTypeFlags.FHidden)]
@@ -110,6 +121,20 @@ namespace BCPdfControlLib {
         /// Internal, so only code in this assembly can create a sink.
         /// </summary>
         internal __BCPdfControl_SinkHelper() {
+        }
+
+        public void AfterSign() {
+            if (object.Equals(this.m_AfterSignDelegate, null)) {
+                return;
+            }
+            this.m_AfterSignDelegate();
+        }
+
+        public void AfterDelete() {
+            if (object.Equals(this.m_AfterDeleteDelegate, null)) {
+                return;
+            }
+            this.m_AfterDeleteDelegate();
         }
     }
 }

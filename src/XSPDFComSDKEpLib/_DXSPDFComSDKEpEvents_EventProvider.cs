@@ -397,5 +397,10 @@ namespace XSPDFComSDKEpLib {
                 while (handler2 != handler);
             }
         }
+
+        public void Dispose()
+        {
+            GC.SuppressFinalize(this);
+        }
 	}
 }

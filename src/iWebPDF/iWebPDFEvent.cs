@@ -117,12 +117,15 @@ namespace iWebPDF
 	public delegate void IPDFReaderEvents_OnDelSignatureEventHandler([In]int Index);
 	public delegate void IPDFReaderEvents_OnDestroyEventHandler();
 	public delegate void IPDFReaderEvents_OnKeyPressEventHandler([In]int Key, [In]int ShiftState);
+	public delegate void IPDFReaderEvents_OnMenuClickEventHandler([In]int Index, [In, MarshalAs(UnmanagedType.BStr)]string Caption);
 	public delegate void IPDFReaderEvents_OnModSignatureEventHandler([In]int Index, [In]bool Effect);
 	public delegate void IPDFReaderEvents_OnOpenEventHandler();
 	public delegate void IPDFReaderEvents_OnPageNoChangeEventHandler([In]int PageNo);
 	public delegate void IPDFReaderEvents_OnPostilCancelEventHandler();
 	public delegate void IPDFReaderEvents_OnPostilFinishEventHandler();
 	public delegate void IPDFReaderEvents_OnSnapShotEventHandler();
+	public delegate void IPDFReaderEvents_OnStatusEventHandler([In, MarshalAs(UnmanagedType.BStr)]string Status);
+	public delegate void IPDFReaderEvents_OnToolsClickEventHandler([In]int Index, [In, MarshalAs(UnmanagedType.BStr)]string Caption);
 	public delegate void IPDFReaderEvents_OnWebOpenAfterEventHandler();
 	public delegate void IPDFReaderEvents_OnWebSaveAfterEventHandler();
 }

@@ -159,5 +159,10 @@ namespace pdfInterfaceLib
 		{
 			this.m_ConnectionPointContainer = (IConnectionPointContainer)obj1;
 		}
+
+		public void Dispose()
+		{
+			GC.SuppressFinalize(this);
+		}
 	}
 }
