@@ -1,5 +1,4 @@
 using AxFoxitReaderSDKProLib;
-using Alvorio.Controls.PdfReader;
 using FoxitReaderSDKProLib;
 using System;
 

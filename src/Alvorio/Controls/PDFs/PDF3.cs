@@ -3,8 +3,6 @@
 using System;
 using System.Windows.Forms;
 using AxFoxitReaderSDKProLib;
-using Alvorio.Controls.LibraryHelper.WordHelper;
-using mshtml;
 
 #endregion
 
