@@ -23,6 +23,27 @@ namespace CliteLib
     }
 
     /// <summary>
+    /// Coclass interface of the Clite control: its default dispatch interface and its events.
+    /// </summary>
+    [ComImport, Guid("0FF122D9-3F59-4A43-9CCA-6D1D5F1020F5"), CoClass(typeof(CliteClass))]
+    public interface Clite : _DClite, _DCliteEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// Event dispatch interface of the control; it declares no events that this library handles.
+    /// </summary>
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface _DCliteEvents
+    {
+    }
+
+    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    public interface _DCliteEvents_Event
+    {
+    }
+
+    /// <summary>
     /// Pure dispatch interface, so only the DispIds bind, not the member order.
     /// </summary>
     [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("0FF122D9-3F59-4A43-9CCA-6D1D5F1020F5")]

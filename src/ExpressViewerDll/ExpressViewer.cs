@@ -468,4 +468,31 @@ namespace ExpressViewerDll {
     //     was handled, and the PageViewer object does not process the command event.
     //     Otherwise, it was not handled and default command handling is performed.
     public delegate void IAdViewerEvents_OnExecuteCommandExEventHandler([In][MarshalAs(UnmanagedType.BStr)] string bstrItemType, [In][MarshalAs(UnmanagedType.Struct)] object vState, [In][MarshalAs(UnmanagedType.Struct)] object vData, [In][MarshalAs(UnmanagedType.IDispatch)] object pHandled);
+    public delegate void IAdViewerEvents_OnExecuteURLEventHandler([In][MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] int nIndex, [In][MarshalAs(UnmanagedType.IDispatch)] object pHandled);
+    public delegate void IAdViewerEvents_OnInitLoadItemEventHandler([In][MarshalAs(UnmanagedType.BStr)] string bstrItemType, [In][MarshalAs(UnmanagedType.Struct)] object vState, [In][MarshalAs(UnmanagedType.Struct)] object vData, [In][MarshalAs(UnmanagedType.IDispatch)] object pHandled);
+    public delegate void IAdViewerEvents_OnInternalEventGroupEventHandler([In][MarshalAs(UnmanagedType.Struct)] object vData);
+    public delegate void IAdViewerEvents_OnKeyDownEventHandler([In] int wChar, [In][MarshalAs(UnmanagedType.IDispatch)] object pHandled);
+    public delegate void IAdViewerEvents_OnKeyUpEventHandler([In] int wChar, [In][MarshalAs(UnmanagedType.IDispatch)] object pHandled);
+    public delegate void IAdViewerEvents_OnLButtonDblClickEventHandler([In] int nX, [In] int nY, [In][MarshalAs(UnmanagedType.IDispatch)] object pHandled);
+    public delegate void IAdViewerEvents_OnLButtonDownEventHandler([In] int nX, [In] int nY, [In][MarshalAs(UnmanagedType.IDispatch)] object pHandled);
+    public delegate void IAdViewerEvents_OnLButtonUpEventHandler([In] int nX, [In] int nY, [In][MarshalAs(UnmanagedType.IDispatch)] object pHandled);
+    public delegate void IAdViewerEvents_OnLeaveObjectEventHandler([In][MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
+    public delegate void IAdViewerEvents_OnLeaveObjectExEventHandler([In][MarshalAs(UnmanagedType.BStr)] string bObjectID);
+    public delegate void IAdViewerEvents_OnLeaveURLEventHandler([In] int nX, [In] int nY, [In][MarshalAs(UnmanagedType.IDispatch)] object pLink);
+    public delegate void IAdViewerEvents_OnMButtonDblClickEventHandler([In] int nX, [In] int nY, [In][MarshalAs(UnmanagedType.IDispatch)] object pHandled);
+    public delegate void IAdViewerEvents_OnMButtonDownEventHandler([In] int nX, [In] int nY, [In][MarshalAs(UnmanagedType.IDispatch)] object pHandled);
+    public delegate void IAdViewerEvents_OnMButtonUpEventHandler([In] int nX, [In] int nY, [In][MarshalAs(UnmanagedType.IDispatch)] object pHandled);
+    public delegate void IAdViewerEvents_OnMouseMoveEventHandler([In] int nButtons, [In] int nX, [In] int nY, [In][MarshalAs(UnmanagedType.IDispatch)] object pHandled);
+    public delegate void IAdViewerEvents_OnMouseWheelEventHandler([In] int nX, [In] int nY, [In] int nWheeldelta, [In][MarshalAs(UnmanagedType.IDispatch)] object pHandled);
+    public delegate void IAdViewerEvents_OnOverObjectEventHandler([In][MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode, [In][MarshalAs(UnmanagedType.IDispatch)] object pHandled);
+    public delegate void IAdViewerEvents_OnOverObjectExEventHandler([In][MarshalAs(UnmanagedType.BStr)] string bObjectID, [In][MarshalAs(UnmanagedType.IDispatch)] object pHandled);
+    public delegate void IAdViewerEvents_OnOverURLEventHandler([In] int nX, [In] int nY, [In][MarshalAs(UnmanagedType.IDispatch)] object pLink, [In][MarshalAs(UnmanagedType.IDispatch)] object pHandled);
+    public delegate void IAdViewerEvents_OnRButtonDblClickEventHandler([In] int nX, [In] int nY, [In][MarshalAs(UnmanagedType.IDispatch)] object pHandled);
+    public delegate void IAdViewerEvents_OnRButtonDownEventHandler([In] int nX, [In] int nY, [In][MarshalAs(UnmanagedType.IDispatch)] object pHandled);
+    public delegate void IAdViewerEvents_OnRButtonUpEventHandler([In] int nX, [In] int nY, [In][MarshalAs(UnmanagedType.IDispatch)] object pHandled);
+    public delegate void IAdViewerEvents_OnSelectObjectEventHandler([In][MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode, [In][MarshalAs(UnmanagedType.IDispatch)] object pHandled);
+    public delegate void IAdViewerEvents_OnSelectObjectExEventHandler([In][MarshalAs(UnmanagedType.IDispatch)] object pHandled);
+    public delegate void IAdViewerEvents_OnShowUiItemEventHandler([In][MarshalAs(UnmanagedType.BStr)] string bstrItemName, [In][MarshalAs(UnmanagedType.Struct)] object vState, [In][MarshalAs(UnmanagedType.Struct)] object vData, [In][MarshalAs(UnmanagedType.IDispatch)] object pHandled);
+    public delegate void IAdViewerEvents_OnUnloadItemEventHandler([In][MarshalAs(UnmanagedType.BStr)] string bstrItemType, [In][MarshalAs(UnmanagedType.Struct)] object vState, [In][MarshalAs(UnmanagedType.Struct)] object vData, [In][MarshalAs(UnmanagedType.IDispatch)] object pHandled);
+    public delegate void IAdViewerEvents_OnUpdateUiItemEventHandler([In][MarshalAs(UnmanagedType.BStr)] string bstrItemName, [In][MarshalAs(UnmanagedType.Struct)] object vState, [In][MarshalAs(UnmanagedType.Struct)] object vData);
 }
