@@ -1,0 +1,181 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Alvorio.Controls;
+using Alvorio.Controls.CAD;
+using AxCliteLib;
+using AxDwgOperationLib;
+using AxEPCADVIEWLib;
+using AxExpressViewerDll;
+using Xunit;
+
+namespace Alvorio.Controls.Tests
+{
+    public class CadTests : IDisposable
+    {
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "CadTests-" + Guid.NewGuid().ToString("N"));
+
+        public CadTests()
+        {
+            Directory.CreateDirectory(dir);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(dir, true);
+        }
+
+        private string Drawing(string name, string header)
+        {
+            string path = Path.Combine(dir, name);
+            File.WriteAllText(path, header + "\n");
+            return path;
+        }
+
+        private static T StandIn<T>(Control viewer) where T : Stubs.ActiveXStandIn
+        {
+            return (T)viewer.Controls.Cast<Control>().Select(Stubs.ActiveXStandIn.Of).Single(s => s != null);
+        }
+
+        [Fact]
+        public void BaseCadPicksTheViewerByTypeAndExtension()
+        {
+            string dwf = Drawing("plan.dwf", "(DWF V06.00)");
+            string dwg = Drawing("plan.dwg", "AC1015");
+            using (var form = new Form())
+            {
+                var cad = new BaseCAD { CADControlDownUrl = "http://example.invalid/cad/index.htm" };
+                form.Controls.Add(cad);
+                cad.LoadFile(dwf);
+                cad.CloseFile();
+                Assert.Empty(cad.Controls);
+
+                cad.InitCAD("1", "dwf");
+                var dwfViewer = (ShowDWF)cad.Controls.Cast<Control>().Single();
+                Assert.Equal(DockStyle.Fill, dwfViewer.Dock);
+                cad.LoadFile(dwf);
+                var viewer = StandIn<Stubs.DwfViewer>(dwfViewer);
+                Assert.Equal(dwf, viewer.ShownFile);
+                Assert.Equal(File.ReadAllBytes(dwf), viewer.ShownContents);
+
+                cad.InitCAD("", "DWF");
+                Assert.Same(dwfViewer, cad.Controls.Cast<Control>().Single());
+                cad.CloseFile();
+                Assert.Null(viewer.ShownFile);
+
+                cad.InitCAD("1", "dwg");
+                var dwgViewer = (ShowDWG)cad.Controls.Cast<Control>().Single();
+                Assert.Equal(DockStyle.Fill, dwgViewer.Dock);
+                cad.LoadFile(dwg);
+                Assert.Equal(dwg, StandIn<Stubs.DwgControl>(dwgViewer).ShownFile);
+                cad.CloseFile();
+            }
+
+            using (var cad = new BaseCAD())
+            {
+                var e = Assert.Throws<Exception>(() => cad.InitCAD("9", "dwf"));
+                Assert.Equal("初使化CAD出错，该类别不支持", e.Message);
+                Assert.Throws<Exception>(() => cad.InitCAD("1", "pdf"));
+                Assert.Empty(cad.Controls);
+            }
+        }
+
+        [Fact]
+        public void CliteShowLoadsADrawingAndClosesIt()
+        {
+            string dwg = Drawing("clite.dwg", "AC1018");
+            using (var form = new Form())
+            {
+                var cad = new BaseCAD();
+                form.Controls.Add(cad);
+                cad.InitCAD("2", "dwg");
+                var clite = StandIn<Stubs.CliteControl>(cad.Controls.OfType<CliteShow>().Single());
+                cad.LoadFile(dwg);
+                Assert.Equal(dwg, clite.ShownFile);
+                Assert.Equal(File.ReadAllBytes(dwg), clite.ShownContents);
+                cad.CloseFile();
+                Assert.Null(clite.ShownFile);
+            }
+        }
+
+        [Fact]
+        public void ShowNewDwgOpensADrawingAndClosesIt()
+        {
+            string dwg = Drawing("new.dwg", "AC1021");
+            using (var form = new Form())
+            {
+                var cad = new BaseCAD();
+                form.Controls.Add(cad);
+                cad.InitCAD("3", "dwg");
+                var view = StandIn<Stubs.EpCADViewControl>(cad.Controls.OfType<showNewDwg>().Single());
+                cad.LoadFile(dwg);
+                Assert.Equal(dwg, view.ShownFile);
+                cad.CloseFile();
+                Assert.Null(view.ShownFile);
+            }
+        }
+
+        [Fact]
+        public void ShowDwgOpensWithItsOptionsThenPans()
+        {
+            string dwg = Drawing("pan.dwg", "AC1015");
+            using (var form = new Form())
+            {
+                var viewer = new ShowDWG();
+                form.Controls.Add(viewer);
+                ((ICAD)viewer).LoadFile(dwg);
+                var control = StandIn<Stubs.DwgControl>(viewer);
+                Assert.Equal(dwg, control.ShownFile);
+                Assert.Equal("CRT2LCD=NB!", control.OpenOptions);
+                Assert.Equal(1, control.Pans);
+            }
+        }
+
+        [Fact]
+        public void ShowDwfWithoutTheViewerOffersItsSetup()
+        {
+            string record = Path.Combine(dir, "browser.txt");
+            string stubs = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(stubs, "stubs", "IEXPLORE.EXE")))
+                stubs = Path.GetDirectoryName(stubs.TrimEnd(Path.DirectorySeparatorChar));
+            stubs = Path.Combine(stubs, "stubs");
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Type registered = Stubs.ActiveXRegistry.Unregister(Guid.Empty);
+            try
+            {
+                Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + path);
+                Environment.SetEnvironmentVariable("IEXPLORE_RECORD", record);
+                using (var form = new Form())
+                {
+                    var cad = new BaseCAD { CADControlDownUrl = "http://example.invalid/cad/index.htm" };
+                    form.Controls.Add(cad);
+                    cad.InitCAD("1", "dwf");
+                    form.Show();
+                    var dwf = cad.Controls.OfType<ShowDWF>().Single();
+                    Assert.False(dwf.installed);
+                    Assert.Empty(dwf.Controls.OfType<AxCExpressViewerControl>());
+                    cad.LoadFile(Drawing("plan.dwf", "(DWF V06.00)"));
+                    cad.CloseFile();
+
+                    var picture = dwf.Controls.OfType<PictureBox>().Single();
+                    Assert.True(picture.Visible);
+                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(picture, new object[] { EventArgs.Empty });
+                    for (int i = 0; i < 100 && !File.Exists(record); i++)
+                        Thread.Sleep(100);
+                    Assert.Equal(new[] { "http://example.invalid/cad/DWFViewerSetup.rar" }, File.ReadAllLines(record));
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                Environment.SetEnvironmentVariable("IEXPLORE_RECORD", null);
+                Stubs.ActiveXRegistry.Register(Guid.Empty, registered);
+            }
+        }
+    }
+}
