@@ -1,11 +1,9 @@
 namespace AcroPDFLib
 {
-    using System.Runtime.InteropServices;
-
     /// <summary>
-    /// Coclass interface of the PDF viewer: its default dispatch interface and its events.
+    /// Coclass interface of the PDF viewer: its default dispatch interface and its events. No
+    /// file here gives the default interface's GUID, so it is no COM import.
     /// </summary>
-    [CoClass(typeof(AcroPDFClass))]
     public interface AcroPDF : IAcroAXDocShim, _IAcroAXDocShimEvents_Event
     {
     }
