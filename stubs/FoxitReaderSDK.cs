@@ -1,21 +1,17 @@
 // Stand-in for the PDF reader ActiveX control behind AxFoxitReaderSDKProLib.AxFoxitReaderSDK (a
 // third-party control that can't be had here), registered by the wrapper's CLSID. It reads the PDF
-// files it opens: a page is an object marked "/Type /Page", a signature one marked "/Type /Sig", and
-// a bookmark an outline entry "/Title (name) /Dest [n ...]" whose n is the zero-based page.
+// files it opens through PdfFile; its pages count from zero.
 // Its unlock and licence calls accept no key.
 namespace Stubs
 {
     using System;
     using System.Collections.Generic;
-    using System.IO;
     using System.Runtime.InteropServices;
-    using System.Text;
-    using System.Text.RegularExpressions;
 
     [Guid("fb3ba657-1c57-556a-8eda-b2888b903240")]
     public class FoxitReaderSDK : ActiveXStandIn
     {
-        private string text;
+        private PdfFile pdf;
         private int fileSignatures;
 
         /// <summary>The (licence id, unlock code) pairs given to UnLockActiveX; none unlocks.</summary>
@@ -54,19 +50,16 @@ namespace Stubs
         public void OpenFile(string filePath, string password)
         {
             Drop();
-            if (!File.Exists(filePath))
+            pdf = PdfFile.Open(filePath);
+            if (pdf == null)
                 return;
-            string content = File.ReadAllText(filePath, Encoding.GetEncoding("ISO-8859-1"));
-            if (!content.StartsWith("%PDF"))
-                return;
-            text = content;
             FilePath = filePath;
-            fileSignatures = Regex.Matches(text, @"/Type\s*/Sig\b").Count;
+            fileSignatures = pdf.SignatureCount;
         }
 
         public void CloseFile()
         {
-            if (text == null)
+            if (pdf == null)
                 return;
             string closed = FilePath;
             Drop();
@@ -75,7 +68,7 @@ namespace Stubs
 
         private void Drop()
         {
-            text = null;
+            pdf = null;
             FilePath = "";
             Page = 0;
             PageX = PageY = 0;
@@ -95,7 +88,7 @@ namespace Stubs
         /// <summary>Goes to a page of the open document; a page it doesn't have is ignored.</summary>
         public void GoToPagePos(int page, float x, float y)
         {
-            if (text == null || page < 0 || page >= Math.Max(1, Regex.Matches(text, @"/Type\s*/Page\b").Count))
+            if (pdf == null || page < 0 || page >= Math.Max(1, pdf.PageCount))
                 return;
             Page = page;
             PageX = x;
@@ -104,16 +97,11 @@ namespace Stubs
 
         public void GoToPageFromBookMark(string bookmarkName)
         {
-            if (text == null)
+            if (pdf == null)
                 return;
-            foreach (Match m in Regex.Matches(text, @"/Title\s*\((?<title>[^)]*)\)\s*/Dest\s*\[\s*(?<page>\d+)"))
-            {
-                if (m.Groups["title"].Value == bookmarkName)
-                {
-                    GoToPagePos(int.Parse(m.Groups["page"].Value), 0f, 0f);
-                    return;
-                }
-            }
+            int page = pdf.BookmarkPage(bookmarkName);
+            if (page >= 0)
+                GoToPagePos(page, 0f, 0f);
         }
 
         public short GetCurrentSignatureCount()
@@ -129,7 +117,7 @@ namespace Stubs
         /// <summary>The user applies a seal from the control's toolbar.</summary>
         public void ApplySeal()
         {
-            if (text == null)
+            if (pdf == null)
                 throw new InvalidOperationException("No document is open");
             AppliedSignatures++;
             Raise("OnEStampAfterSign");

@@ -1,7 +1,7 @@
 // Stand-in for the e-seal document ActiveX control behind AxKTSEDOCAXEXLib.AxKTSEDocAxEx (a
 // third-party control that can't be had here): a plain control, written from the calls PDF7 makes,
 // that holds the document it loaded (PDF or sealed EDC), the current page and the seals applied,
-// and exports the document with its seals to a real file.
+// and exports the document with its seals to a real file. It counts the pages through PdfFile.
 namespace Stubs
 {
     using System;
@@ -9,12 +9,12 @@ namespace Stubs
     using System.IO;
     using System.Runtime.InteropServices;
     using System.Text;
-    using System.Text.RegularExpressions;
 
     [Guid("5cac43bd-de74-49f9-9fd6-dda6b5a15a9c")]
     public class KTSEDocAxEx : ActiveXStandIn
     {
         private byte[] content;
+        private PdfFile pdf;
 
         /// <summary>The file shown, or null when no document is open.</summary>
         public string DocumentPath { get; private set; }
@@ -38,8 +38,7 @@ namespace Stubs
             {
                 if (content == null)
                     return 0;
-                int n = Regex.Matches(Encoding.GetEncoding(28591).GetString(content), @"/Type\s*/Page(?!s)").Count;
-                return Math.Max(1, n);
+                return Math.Max(1, pdf == null ? 0 : pdf.PageCount);
             }
         }
 
@@ -59,6 +58,7 @@ namespace Stubs
             if (path == null || !File.Exists(path))
                 return false;
             content = File.ReadAllBytes(path);
+            pdf = PdfFile.Open(path);
             DocumentPath = path;
             DocumentKind = kind;
             Seals.Clear();
@@ -123,6 +123,7 @@ namespace Stubs
             if (content == null)
                 throw new COMException("No document is open", unchecked((int)0x80004005));
             content = null;
+            pdf = null;
             DocumentPath = null;
             DocumentKind = null;
             Seals.Clear();

@@ -1,20 +1,16 @@
 // Stand-in for the PDF sign ActiveX control wrapped by AxSZCAPdfSignCtrlLib.AxSZCAPdfSignCtrl: a plain
 // stand-in for a third-party ActiveX control that can't be had here. It reads the PDF file it loads
-// (pages, outline entries, signature dictionaries) and keeps the document, page, tool buttons and
-// seals that the calls and the user's seal action give it.
+// through PdfFile (pages, outline entries, signature dictionaries) and keeps the document, page,
+// tool buttons and seals that the calls and the user's seal action give it.
 namespace Stubs
 {
     using System.Collections.Generic;
-    using System.IO;
     using System.Runtime.InteropServices;
-    using System.Text;
-    using System.Text.RegularExpressions;
 
     [Guid("27dd22ac-f026-49fb-8733-aabb4da82b8c")]
     public class SZCAPdfSignCtrl : ActiveXStandIn
     {
-        private string text;
-        private readonly List<string> pageObjects = new List<string>();
+        private PdfFile pdf;
         private readonly Dictionary<int, int> toolButtons = new Dictionary<int, int>();
 
         /// <summary>Path of the document loaded; null when none is.</summary>
@@ -37,17 +33,12 @@ namespace Stubs
 
         public int SZCA_LoadDoc(string bstrFilePath)
         {
-            if (!File.Exists(bstrFilePath))
+            PdfFile file = PdfFile.Open(bstrFilePath);
+            if (file == null)
                 return -1;
-            string content = Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(bstrFilePath));
-            if (!content.StartsWith("%PDF"))
-                return -1;
-            text = content;
+            pdf = file;
             DocPath = bstrFilePath;
-            pageObjects.Clear();
-            foreach (Match m in Regex.Matches(text, @"(\d+\s+\d+)\s+obj\s*<<\s*/Type\s*/Page(?!s)"))
-                pageObjects.Add(Regex.Replace(m.Groups[1].Value, @"\s+", " "));
-            PageNo = pageObjects.Count > 0 ? 1 : 0;
+            PageNo = pdf.PageCount > 0 ? 1 : 0;
             PlacedSeals.Clear();
             return 0;
         }
@@ -63,8 +54,7 @@ namespace Stubs
             if (DocPath == null || Waiting)
                 return -1;
             DocPath = null;
-            text = null;
-            pageObjects.Clear();
+            pdf = null;
             PlacedSeals.Clear();
             PageNo = 0;
             return 0;
@@ -75,7 +65,7 @@ namespace Stubs
         {
             if (DocPath == null)
                 return 0;
-            return Regex.Matches(text, @"/Type\s*/Sig\b").Count + PlacedSeals.Count;
+            return pdf.SignatureCount + PlacedSeals.Count;
         }
 
         public void SZCA_SetToolButtomShowHide(int lToolButtomId, int blShowHide)
@@ -85,7 +75,7 @@ namespace Stubs
 
         public int SZCA_GoToPage(int lPageNo, int lX, int lY)
         {
-            if (DocPath == null || lPageNo < 1 || lPageNo > pageObjects.Count)
+            if (DocPath == null || lPageNo < 1 || lPageNo > pdf.PageCount)
                 return -1;
             PageNo = lPageNo;
             return 0;
@@ -101,10 +91,7 @@ namespace Stubs
         {
             if (DocPath == null)
                 return false;
-            Match m = Regex.Match(text, @"/Title\s*\(" + Regex.Escape(bstrTitle) + @"\)[^>]*?/Dest\s*\[\s*(\d+\s+\d+)\s+R");
-            if (!m.Success)
-                return false;
-            int index = pageObjects.IndexOf(Regex.Replace(m.Groups[1].Value, @"\s+", " "));
+            int index = pdf.BookmarkPage(bstrTitle);
             if (index < 0)
                 return false;
             PageNo = index + 1;

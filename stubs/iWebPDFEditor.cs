@@ -1,8 +1,8 @@
 // Stand-in for the PDF e-seal editor ActiveX control that AxiWebPDFEditorLib.AxiWebPDFEditor hosts
 // (a third-party control that can't be had here). It holds only the members PDF13 calls: it opens
-// real PDF files, keeps the page, the bookmarks and the buttons and sign toolbar entries shown,
-// and saves the seals applied back into the file. UserSign and UserDeleteSign are the user's own
-// actions on the control's sign toolbar; they raise SignFinish and DeleteSignFinish.
+// real PDF files through PdfFile, keeps the page, the bookmarks and the buttons and sign toolbar
+// entries shown, and saves the seals applied back into the file. UserSign and UserDeleteSign are the
+// user's own actions on the control's sign toolbar; they raise SignFinish and DeleteSignFinish.
 namespace Stubs
 {
     using System.Collections.Generic;
@@ -14,13 +14,12 @@ namespace Stubs
     [Guid("43082ebe-9478-445e-bf83-2727a10738d3")]
     public class iWebPDFEditor : ActiveXStandIn
     {
-        private static readonly Encoding Latin1 = Encoding.GetEncoding(28591);
         private static readonly Regex SealLine = new Regex(@"^% seal \((.*)\) page (\d+)$");
 
         private readonly Dictionary<int, bool> signToolbarEntries = new Dictionary<int, bool>();
-        private readonly Dictionary<string, uint> bookmarks = new Dictionary<string, uint>();
         private readonly List<string> contentLines = new List<string>();
         private readonly List<KeyValuePair<string, uint>> seals = new List<KeyValuePair<string, uint>>();
+        private PdfFile pdf;
 
         public bool OpenButtonVisible { get; set; } = true;
         public bool SaveButtonVisible { get; set; } = true;
@@ -72,27 +71,16 @@ namespace Stubs
 
         public bool LoadFromFile(string FileName)
         {
-            if (!File.Exists(FileName))
-                return false;
-            string text = Latin1.GetString(File.ReadAllBytes(FileName));
-            if (!text.StartsWith("%PDF"))
+            PdfFile file = PdfFile.Open(FileName);
+            if (file == null)
                 return false;
             CloseRead();
+            pdf = file;
             DocumentPath = FileName;
-
-            // Pages in the order their objects stand; bookmarks point at a page object.
-            var pageOfObject = new Dictionary<string, uint>();
-            foreach (Match m in Regex.Matches(text, @"(\d+)\s+0\s+obj\s*<<\s*/Type\s*/Page(?![A-Za-z])"))
-                pageOfObject[m.Groups[1].Value] = ++PageCount;
-            foreach (Match m in Regex.Matches(text, @"/Title\s*\(([^)]*)\)\s*/Dest\s*\[\s*(\d+)\s+0\s+R"))
-            {
-                uint page;
-                if (pageOfObject.TryGetValue(m.Groups[2].Value, out page))
-                    bookmarks[m.Groups[1].Value] = page;
-            }
+            PageCount = (uint)pdf.PageCount;
 
             // Seals saved earlier stand as lines of their own after the content.
-            foreach (string line in text.Split('\n'))
+            foreach (string line in pdf.Text.Split('\n'))
             {
                 Match seal = SealLine.Match(line);
                 if (seal.Success)
@@ -107,9 +95,9 @@ namespace Stubs
         public void CloseRead()
         {
             DocumentPath = null;
+            pdf = null;
             PageCount = 0;
             currentPage = 0;
-            bookmarks.Clear();
             contentLines.Clear();
             seals.Clear();
         }
@@ -122,16 +110,16 @@ namespace Stubs
             var text = new StringBuilder(string.Join("\n", contentLines));
             foreach (KeyValuePair<string, uint> seal in seals)
                 text.Append("\n% seal (").Append(seal.Key).Append(") page ").Append(seal.Value);
-            File.WriteAllBytes(DocumentPath, Latin1.GetBytes(text.ToString()));
+            File.WriteAllBytes(DocumentPath, PdfFile.Latin1.GetBytes(text.ToString()));
             return true;
         }
 
         public bool GotoBookMark(string sBookMarkName)
         {
-            uint page;
-            if (sBookMarkName == null || !bookmarks.TryGetValue(sBookMarkName, out page))
+            int page = pdf == null ? -1 : pdf.BookmarkPage(sBookMarkName);
+            if (page < 0)
                 return false;
-            currentPage = page;
+            currentPage = (uint)page + 1;
             return true;
         }
 

@@ -15,27 +15,8 @@ using Xunit;
 
 namespace Alvorio.Controls.Tests
 {
-    public class CadTests : IDisposable
+    public class CadTests : TestFiles
     {
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "CadTests-" + Guid.NewGuid().ToString("N"));
-
-        public CadTests()
-        {
-            Directory.CreateDirectory(dir);
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(dir, true);
-        }
-
-        private string Drawing(string name, string header)
-        {
-            string path = Path.Combine(dir, name);
-            File.WriteAllText(path, header + "\n");
-            return path;
-        }
-
         private static T StandIn<T>(Control viewer) where T : Stubs.ActiveXStandIn
         {
             return (T)viewer.Controls.Cast<Control>().Select(Stubs.ActiveXStandIn.Of).Single(s => s != null);
@@ -44,8 +25,8 @@ namespace Alvorio.Controls.Tests
         [Fact]
         public void BaseCadPicksTheViewerByTypeAndExtension()
         {
-            string dwf = Drawing("plan.dwf", "(DWF V06.00)");
-            string dwg = Drawing("plan.dwg", "AC1015");
+            string dwf = WriteFile("plan.dwf", "(DWF V06.00)\n");
+            string dwg = WriteFile("plan.dwg", "AC1015\n");
             using (var form = new Form())
             {
                 var cad = new BaseCAD { CADControlDownUrl = "http://example.invalid/cad/index.htm" };
@@ -87,7 +68,7 @@ namespace Alvorio.Controls.Tests
         [Fact]
         public void CliteShowLoadsADrawingAndClosesIt()
         {
-            string dwg = Drawing("clite.dwg", "AC1018");
+            string dwg = WriteFile("clite.dwg", "AC1018\n");
             using (var form = new Form())
             {
                 var cad = new BaseCAD();
@@ -105,7 +86,7 @@ namespace Alvorio.Controls.Tests
         [Fact]
         public void ShowNewDwgOpensADrawingAndClosesIt()
         {
-            string dwg = Drawing("new.dwg", "AC1021");
+            string dwg = WriteFile("new.dwg", "AC1021\n");
             using (var form = new Form())
             {
                 var cad = new BaseCAD();
@@ -122,7 +103,7 @@ namespace Alvorio.Controls.Tests
         [Fact]
         public void ShowDwgOpensWithItsOptionsThenPans()
         {
-            string dwg = Drawing("pan.dwg", "AC1015");
+            string dwg = WriteFile("pan.dwg", "AC1015\n");
             using (var form = new Form())
             {
                 var viewer = new ShowDWG();
@@ -138,7 +119,7 @@ namespace Alvorio.Controls.Tests
         [Fact]
         public void ShowDwfWithoutTheViewerOffersItsSetup()
         {
-            string record = Path.Combine(dir, "browser.txt");
+            string record = Path.Combine(Dir, "browser.txt");
             string stubs = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(stubs, "stubs", "IEXPLORE.EXE")))
                 stubs = Path.GetDirectoryName(stubs.TrimEnd(Path.DirectorySeparatorChar));
@@ -158,7 +139,7 @@ namespace Alvorio.Controls.Tests
                     var dwf = cad.Controls.OfType<ShowDWF>().Single();
                     Assert.False(dwf.installed);
                     Assert.Empty(dwf.Controls.OfType<AxCExpressViewerControl>());
-                    cad.LoadFile(Drawing("plan.dwf", "(DWF V06.00)"));
+                    cad.LoadFile(WriteFile("plan.dwf", "(DWF V06.00)\n"));
                     cad.CloseFile();
 
                     var picture = dwf.Controls.OfType<PictureBox>().Single();

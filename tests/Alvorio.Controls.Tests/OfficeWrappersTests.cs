@@ -1,4 +1,3 @@
-using System;
 using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
@@ -9,7 +8,7 @@ using Xunit;
 
 namespace Alvorio.Controls.Tests
 {
-    public class OfficeWrappersTests
+    public class OfficeWrappersTests : TestFiles
     {
         private static void Site(Form form, Control ax)
         {
@@ -18,19 +17,10 @@ namespace Alvorio.Controls.Tests
             ((ISupportInitialize)ax).EndInit();
         }
 
-        private static string TempFile(string name, string text)
-        {
-            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            string path = Path.Combine(dir, name);
-            File.WriteAllText(path, text);
-            return path;
-        }
-
         [Fact]
         public void HWPostilOpensDocumentAndReportsMissingFile()
         {
-            string doc = TempFile("note.aip", "annotated document");
+            string doc = WriteFile("note.aip", "annotated document");
             using (var form = new Form())
             {
                 var postil = new AxHWPostil();
@@ -43,7 +33,7 @@ namespace Alvorio.Controls.Tests
                 Assert.Equal(doc, ((Stubs.HWPostil)Stubs.ActiveXStandIn.Of(postil)).OpenedFile);
 
                 opened = -1;
-                Assert.Equal(0, postil.LoadFile(Path.Combine(Path.GetDirectoryName(doc), "missing.aip")));
+                Assert.Equal(0, postil.LoadFile(Path.Combine(Dir, "missing.aip")));
                 Assert.Equal(-1, opened);
             }
         }
@@ -51,7 +41,7 @@ namespace Alvorio.Controls.Tests
         [Fact]
         public void WebOfficeRaisesCtrlReadyAndOpensDocument()
         {
-            string doc = TempFile("letter.doc", "letter");
+            string doc = WriteFile("letter.doc", "letter");
             using (var form = new Form())
             {
                 var office = new AxWebOffice();

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -8,37 +7,8 @@ using Xunit;
 
 namespace Alvorio.Controls.Tests
 {
-    public class PDF13Tests : IDisposable
+    public class PDF13Tests : TestFiles
     {
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "PDF13Tests-" + Guid.NewGuid().ToString("N"));
-
-        public PDF13Tests()
-        {
-            Directory.CreateDirectory(dir);
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(dir, true);
-        }
-
-        /// <summary>A three-page PDF with the bookmark "Part two" on its second page.</summary>
-        private string MakePdf(string name)
-        {
-            string path = Path.Combine(dir, name);
-            File.WriteAllText(path,
-                "%PDF-1.4\n" +
-                "1 0 obj << /Type /Catalog /Pages 2 0 R /Outlines 6 0 R >> endobj\n" +
-                "2 0 obj << /Type /Pages /Kids [3 0 R 4 0 R 5 0 R] /Count 3 >> endobj\n" +
-                "3 0 obj << /Type /Page /Parent 2 0 R >> endobj\n" +
-                "4 0 obj << /Type /Page /Parent 2 0 R >> endobj\n" +
-                "5 0 obj << /Type /Page /Parent 2 0 R >> endobj\n" +
-                "6 0 obj << /Type /Outlines /First 7 0 R /Last 7 0 R /Count 1 >> endobj\n" +
-                "7 0 obj << /Title (Part two) /Dest [4 0 R /Fit] /Parent 6 0 R >> endobj\n" +
-                "trailer << /Root 1 0 R >>\n%%EOF\n");
-            return path;
-        }
-
         private static Stubs.iWebPDFEditor Editor(PDF13 pdf)
         {
             return (Stubs.iWebPDFEditor)Stubs.ActiveXStandIn.Of(pdf.Controls.OfType<AxiWebPDFEditor>().Single());
@@ -69,12 +39,12 @@ namespace Alvorio.Controls.Tests
                 IPDF pdf = new PDF13();
                 form.Controls.Add((Control)pdf);
                 var editor = Editor((PDF13)pdf);
-                string file = MakePdf("a.pdf");
+                string file = Pdf("a.pdf", 3);
 
                 pdf.OpenPDF(file);
                 Assert.Equal(file, editor.DocumentPath);
 
-                pdf.OpenPDF(Path.Combine(dir, "missing.pdf"));
+                pdf.OpenPDF(Path.Combine(Dir, "missing.pdf"));
                 Assert.Null(editor.DocumentPath);
 
                 pdf.OpenPDF(file);
@@ -118,7 +88,7 @@ namespace Alvorio.Controls.Tests
             {
                 IPDF pdf = new PDF13();
                 form.Controls.Add((Control)pdf);
-                pdf.OpenPDF(MakePdf("pages.pdf"));
+                pdf.OpenPDF(Pdf("pages.pdf", 3, 0, ("Part two", 1)));
                 Assert.Equal(1, pdf.GetVScrollLocation());
 
                 pdf.GoToPagePos(3);
@@ -138,7 +108,7 @@ namespace Alvorio.Controls.Tests
                 IPDF pdf = new PDF13();
                 form.Controls.Add((Control)pdf);
                 var editor = Editor((PDF13)pdf);
-                string file = MakePdf("sign.pdf");
+                string file = Pdf("sign.pdf", 3);
                 pdf.OpenPDF(file);
                 string onSign = null, onDelete = null;
                 pdf.AfterSign += (s, e) => onSign = File.ReadAllText(file);

@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Alvorio.Controls;
@@ -11,35 +9,8 @@ using Xunit;
 
 namespace Alvorio.Controls.Tests
 {
-    public class PDF15Tests : IDisposable
+    public class PDF15Tests : TestFiles
     {
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "PDF15Tests-" + Guid.NewGuid().ToString("N"));
-
-        public PDF15Tests()
-        {
-            Directory.CreateDirectory(dir);
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(dir, true);
-        }
-
-        /// <summary>A three-page PDF with the outline entry "Chapter 2" (page 2) and the given signatures.</summary>
-        private string Pdf(string name, int seals)
-        {
-            string body = "%PDF-1.4\n1 0 obj << /Type /Catalog /Pages 2 0 R /Outlines 6 0 R >> endobj\n"
-                + "2 0 obj << /Type /Pages /Kids [3 0 R 4 0 R 5 0 R] /Count 3 >> endobj\n"
-                + "3 0 obj << /Type /Page /Parent 2 0 R >> endobj\n4 0 obj << /Type /Page /Parent 2 0 R >> endobj\n"
-                + "5 0 obj << /Type /Page /Parent 2 0 R >> endobj\n6 0 obj << /Type /Outlines /First 7 0 R >> endobj\n"
-                + "7 0 obj << /Title (Chapter 2) /Parent 6 0 R /Dest [4 0 R /Fit] >> endobj\n";
-            for (int i = 0; i < seals; i++)
-                body += (8 + i) + " 0 obj << /Type /Sig /Filter /Adobe.PPKLite >> endobj\n";
-            string path = Path.Combine(dir, name);
-            File.WriteAllText(path, body + "%%EOF\n");
-            return path;
-        }
-
         private static SZCAPdfSignCtrl Control(PDF15 panel)
         {
             return (SZCAPdfSignCtrl)ActiveXStandIn.Of(panel.Controls.OfType<AxSZCAPdfSignCtrl>().Single());
@@ -53,7 +24,7 @@ namespace Alvorio.Controls.Tests
                 IPDF pdf = new PDF15();
                 form.Controls.Add((Control)pdf);
                 var ctrl = Control((PDF15)pdf);
-                string file = Pdf("a.pdf", 0);
+                string file = Pdf("a.pdf", 3);
 
                 pdf.ClosePDF();
                 pdf.OpenPDF(file);
@@ -76,8 +47,8 @@ namespace Alvorio.Controls.Tests
             {
                 IPDF pdf = new PDF15();
                 form.Controls.Add((Control)pdf);
-                pdf.OpenPDF(Pdf("none.pdf", 0));
-                string signed = Pdf("signed.pdf", 2);
+                pdf.OpenPDF(Pdf("none.pdf", 3));
+                string signed = Pdf("signed.pdf", 3, 2);
 
                 Assert.Equal(2, pdf.GetSignCount(signed));
                 Assert.Equal(signed, Control((PDF15)pdf).DocPath);
@@ -111,7 +82,7 @@ namespace Alvorio.Controls.Tests
             {
                 IPDF pdf = new PDF15();
                 form.Controls.Add((Control)pdf);
-                pdf.OpenPDF(Pdf("a.pdf", 0));
+                pdf.OpenPDF(Pdf("a.pdf", 3, 0, ("Chapter 2", 1)));
 
                 pdf.GoToPagePos(3);
                 Assert.Equal(3, Control((PDF15)pdf).PageNo);
@@ -132,7 +103,7 @@ namespace Alvorio.Controls.Tests
                 var ctrl = Control((PDF15)pdf);
                 var senders = new List<object>();
                 pdf.AfterSign += (s, e) => senders.Add(s);
-                pdf.OpenPDF(Pdf("a.pdf", 0));
+                pdf.OpenPDF(Pdf("a.pdf", 3));
 
                 ctrl.StartUserSeal();
                 ctrl.EndUserSeal(true);

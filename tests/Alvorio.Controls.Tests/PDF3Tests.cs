@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Alvorio.Controls.PDFs;
@@ -9,27 +7,8 @@ using Xunit;
 
 namespace Alvorio.Controls.Tests
 {
-    public class PDF3Tests : IDisposable
+    public class PDF3Tests : TestFiles
     {
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "PDF3Tests-" + Guid.NewGuid().ToString("N"));
-
-        public PDF3Tests()
-        {
-            Directory.CreateDirectory(dir);
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(dir, true);
-        }
-
-        private string Pdf(string name, string body)
-        {
-            string path = Path.Combine(dir, name);
-            File.WriteAllText(path, "%PDF-1.4\n" + body + "\n%%EOF\n");
-            return path;
-        }
-
         private static Stubs.FoxitReaderSDK Reader(PDF3 pdf, out AxFoxitReaderSDK ax)
         {
             ax = pdf.Controls.OfType<AxFoxitReaderSDK>().Single();
@@ -39,8 +18,8 @@ namespace Alvorio.Controls.Tests
         [Fact]
         public void LoadUnlocksAndOpenPdfLicensesClosesOpensInMode6()
         {
-            string a = Pdf("a.pdf", "1 0 obj << /Type /Page >> endobj");
-            string b = Pdf("b.pdf", "1 0 obj << /Type /Page >> endobj");
+            string a = Pdf("a.pdf", 1);
+            string b = Pdf("b.pdf", 1);
             using (var form = new Form())
             {
                 var pdf = new PDF3();
@@ -77,9 +56,7 @@ namespace Alvorio.Controls.Tests
         [Fact]
         public void PagesAreOneBasedAndBookmarksGoToTheirPage()
         {
-            string file = Pdf("pages.pdf",
-                "1 0 obj << /Type /Page >> endobj\n2 0 obj << /Type /Page >> endobj\n3 0 obj << /Type /Page >> endobj\n" +
-                "4 0 obj << /Title (Part 2) /Dest [1 /XYZ 0 0 0] >> endobj");
+            string file = Pdf("pages.pdf", 3, 0, ("Part 2", 1));
             using (var form = new Form())
             {
                 var pdf = new PDF3();
@@ -102,8 +79,8 @@ namespace Alvorio.Controls.Tests
         [Fact]
         public void GetSignCountOpensTheFileAndCountsItsSignatures()
         {
-            string other = Pdf("other.pdf", "1 0 obj << /Type /Page >> endobj");
-            string signed = Pdf("signed.pdf", "1 0 obj << /Type /Page >> endobj\n2 0 obj << /Type /Sig >> endobj\n3 0 obj << /Type/Sig >> endobj");
+            string other = Pdf("other.pdf", 1);
+            string signed = Pdf("signed.pdf", 1, 2);
             using (var form = new Form())
             {
                 var pdf = new PDF3();
@@ -120,7 +97,7 @@ namespace Alvorio.Controls.Tests
         [Fact]
         public void SealsRaiseAfterSignAndAfterDelSignOnceNoneRemain()
         {
-            string file = Pdf("sealed.pdf", "1 0 obj << /Type /Page >> endobj\n2 0 obj << /Type /Sig >> endobj");
+            string file = Pdf("sealed.pdf", 1, 1);
             using (var form = new Form())
             {
                 var pdf = new PDF3();

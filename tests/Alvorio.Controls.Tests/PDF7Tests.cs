@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -9,27 +8,8 @@ using Xunit;
 
 namespace Alvorio.Controls.Tests
 {
-    public class PDF7Tests : IDisposable
+    public class PDF7Tests : TestFiles
     {
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "pdf7-" + Guid.NewGuid().ToString("N"));
-
-        public PDF7Tests()
-        {
-            Directory.CreateDirectory(dir);
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(dir, true);
-        }
-
-        private string MakeFile(string name, string text)
-        {
-            string path = Path.Combine(dir, name);
-            File.WriteAllText(path, text);
-            return path;
-        }
-
         private static Stubs.KTSEDocAxEx Seal(PDF7 pdf)
         {
             return (Stubs.KTSEDocAxEx)Stubs.ActiveXStandIn.Of(pdf.Controls.OfType<AxKTSEDocAxEx>().Single());
@@ -51,14 +31,14 @@ namespace Alvorio.Controls.Tests
                 Control panel = pdf.Controls["panel1"];
                 pdf.ShowMode7();
 
-                pdf.OpenPDF(MakeFile("a.pdf", "%PDF-1.4\n"));
+                pdf.OpenPDF(Pdf("a.pdf", 1));
                 Assert.False(panel.Visible);
                 Assert.False(SealButton(pdf, "btnAddSign").Visible);
                 Assert.False(SealButton(pdf, "btnDeleteSign").Visible);
                 Assert.Equal(1, Seal(pdf).DealMode);
                 Assert.Equal("PDF", Seal(pdf).DocumentKind);
 
-                string sealedDoc = MakeFile("b.edc", "EDC sealed document");
+                string sealedDoc = WriteFile("b.edc", "EDC sealed document");
                 pdf.OpenPDF(sealedDoc);
                 Assert.Equal("EDC", Seal(pdf).DocumentKind);
                 Assert.Equal(sealedDoc, Seal(pdf).DocumentPath);
@@ -84,10 +64,10 @@ namespace Alvorio.Controls.Tests
                 var pdf = new PDF7();
                 form.Controls.Add(pdf);
                 form.Show();
-                pdf.OpenPDF(MakeFile("Report.PDF", "%PDF-1.4\n"));
+                pdf.OpenPDF(Pdf("Report.PDF", 1));
                 pdf.ShowMode7();
                 Button add = SealButton(pdf, "btnAddSign");
-                string edc = Path.Combine(dir, "report.edc");
+                string edc = Path.Combine(Dir, "report.edc");
 
                 add.PerformClick();
                 Assert.Single(Seal(pdf).Seals);
@@ -117,8 +97,7 @@ namespace Alvorio.Controls.Tests
                 var pdf = new PDF7();
                 form.Controls.Add(pdf);
                 form.Show();
-                pdf.OpenPDF(MakeFile("three.pdf", "%PDF-1.4\n1 0 obj << /Type /Pages /Count 3 >> endobj\n"
-                    + "2 0 obj << /Type /Page >> endobj\n3 0 obj << /Type /Page >> endobj\n4 0 obj << /Type /Page >> endobj\n"));
+                pdf.OpenPDF(Pdf("three.pdf", 3));
                 pdf.ShowMode7();
 
                 SealButton(pdf, "epButton1").PerformClick();
@@ -140,7 +119,7 @@ namespace Alvorio.Controls.Tests
             {
                 var pdf = new PDF7();
                 form.Controls.Add(pdf);
-                pdf.OpenPDF(MakeFile("p.pdf", "%PDF-1.4\n"));
+                pdf.OpenPDF(Pdf("p.pdf", 3));
 
                 pdf.GoToPagePos(3);
                 Assert.Equal(3, Seal(pdf).PageIndex);

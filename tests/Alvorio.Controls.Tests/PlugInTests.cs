@@ -7,42 +7,32 @@ using Xunit;
 
 namespace Alvorio.Controls.Tests
 {
-    public class PlugInTests
+    public class PlugInTests : TestFiles
     {
         [Fact]
         public void AxPdfOpensAFileAndReportsTheLoad()
         {
-            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(dir);
-            try
+            string pdf = Pdf("a.pdf", 1);
+            using (var form = new Form())
             {
-                string pdf = Path.Combine(dir, "a.pdf");
-                File.WriteAllText(pdf, "%PDF-1.4\n%%EOF\n");
-                using (var form = new Form())
-                {
-                    var ax = new AxPDF();
-                    ((ISupportInitialize)ax).BeginInit();
-                    form.Controls.Add(ax);
-                    ((ISupportInitialize)ax).EndInit();
-                    var loads = new List<IPDFEvents_OnLoadUrlFinishEvent>();
-                    ax.OnLoadUrlFinish += (sender, e) => { Assert.Same(ax, sender); loads.Add(e); };
+                var ax = new AxPDF();
+                ((ISupportInitialize)ax).BeginInit();
+                form.Controls.Add(ax);
+                ((ISupportInitialize)ax).EndInit();
+                var loads = new List<IPDFEvents_OnLoadUrlFinishEvent>();
+                ax.OnLoadUrlFinish += (sender, e) => { Assert.Same(ax, sender); loads.Add(e); };
 
-                    Assert.Equal(0, ax.OpenFile(pdf));
-                    Assert.Single(loads);
-                    Assert.Equal(0, loads[0].lErrCode);
-                    var control = (Stubs.PlugInPDF)Stubs.ActiveXStandIn.Of(ax);
-                    Assert.Equal(pdf, control.OpenedFile);
+                Assert.Equal(0, ax.OpenFile(pdf));
+                Assert.Single(loads);
+                Assert.Equal(0, loads[0].lErrCode);
+                var control = (Stubs.PlugInPDF)Stubs.ActiveXStandIn.Of(ax);
+                Assert.Equal(pdf, control.OpenedFile);
 
-                    int failed = ax.OpenFile(Path.Combine(dir, "missing.pdf"));
-                    Assert.NotEqual(0, failed);
-                    Assert.Equal(2, loads.Count);
-                    Assert.Equal(failed, loads[1].lErrCode);
-                    Assert.Equal(pdf, control.OpenedFile);
-                }
-            }
-            finally
-            {
-                Directory.Delete(dir, true);
+                int failed = ax.OpenFile(Path.Combine(Dir, "missing.pdf"));
+                Assert.NotEqual(0, failed);
+                Assert.Equal(2, loads.Count);
+                Assert.Equal(failed, loads[1].lErrCode);
+                Assert.Equal(pdf, control.OpenedFile);
             }
         }
     }
