@@ -84,7 +84,7 @@ namespace Aldedor.COM
         /// <summary>
         /// Access denied
         /// </summary>
-        public const int E_ACCESSDENIED = unchecked((int)0x80070006);
+        public const int E_ACCESSDENIED = unchecked((int)0x80070005);
 
         /// <summary>
         /// Invalid handle
