@@ -51,6 +51,17 @@ namespace Alvorio.Controls.Tests
                 Assert.Equal(new[] { 1, 1 }, new[] { Cell(column, 0).ChildNumber, Cell(column, 1).ChildNumber });
                 Assert.Equal(new object[] { "1", "  1.1", "  1.1.1" }, new[] { Cell(column, 0).Value, Cell(column, 1).Value, Cell(column, 2).Value });
             }
+            using (var form = new Form())
+            {
+                // A grandchild between two children: the second child is still counted and indented.
+                var column = Grid(form, "1", "1.1", "1.1.1", "1.2", "2");
+
+                column.Init("  ", 5);
+
+                Assert.Equal(new[] { 0, 1, -1 }, new[] { Cell(column, 0).FatherPos, Cell(column, 1).FatherPos, Cell(column, 3).FatherPos });
+                Assert.Equal(new[] { 2, 1, 0 }, new[] { Cell(column, 0).ChildNumber, Cell(column, 1).ChildNumber, Cell(column, 3).ChildNumber });
+                Assert.Equal(new object[] { "1", "  1.1", "  1.1.1", "  1.2", "2" }, new[] { Cell(column, 0).Value, Cell(column, 1).Value, Cell(column, 2).Value, Cell(column, 3).Value, Cell(column, 4).Value });
+            }
         }
     }
 }

@@ -59,19 +59,20 @@ namespace Alvorio.Controls
                     {
                         fatherCell.FatherPos = row;
                         fatherCell.ChildNumber = fatherCell.ChildNumber + 1;
-                        // When the last row is a child, jumping to it ends the outer loop, because
-                        // the loop stops before the last row.
+                        // When the scan reaches the last row, move on to the next row as parent.
                         if (r == (this.DataGridView.Rows.Count - 1))
                         {
-                            row = r;
+                            row++;
                         }
                         childCell.Value = emptyStr + codeStr;
                     }
                     else if (codeStr.Contains(fatherCode) == true)//不是儿子，是兄弟！！
                     {
                         childCell.Value = emptyStr + codeStr;
-                        row++;
-                        break;
+                        if (r == (this.DataGridView.Rows.Count - 1))
+                        {
+                            row++;
+                        }
                     }
                     else
                     {
