@@ -393,7 +393,7 @@ namespace AxHWPOSTILLib
 
         /// <summary>
         /// The indexed DocProperty getter, exposed as a method because C# cannot declare indexed
-        /// properties. Its result comes from the control's GetNextDocProperty with the same name
+        /// properties. Its result comes from the control's DocProperty getter with the same name
         /// argument.
         /// </summary>
         public virtual string get_DocProperty(string pcName)
@@ -402,7 +402,7 @@ namespace AxHWPOSTILLib
             {
                 throw new InvalidActiveXStateException("get_DocProperty", ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetNextDocProperty(pcName);
+            return this.ocx[pcName];
         }
 
         /// <summary>
