@@ -451,11 +451,11 @@ namespace Alvorio.Controls
         {
             string url = CADControlDownUrl;
             // A '/' at index 0 does not count, so such a value falls to the backslash branch. If
-            // neither separator is found, LastIndexOf returns -1 and Substring throws. That
-            // includes the default empty URL.
+            // neither separator is found, the URL is kept as it is. That includes the default
+            // empty URL.
             if (url.IndexOf("/") > 0)
                 url = url.Substring(0, url.LastIndexOf("/"));
-            else
+            else if (url.LastIndexOf("\\") >= 0)
                 url = url.Substring(0, url.LastIndexOf("\\"));
             
             url += "/DWFViewerSetup.rar";

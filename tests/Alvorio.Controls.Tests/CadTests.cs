@@ -116,6 +116,16 @@ namespace Alvorio.Controls.Tests
             }
         }
 
+        private static void ClickInstallPicture(ShowDWF dwf, string record, int lines)
+        {
+            var picture = dwf.Controls.OfType<PictureBox>().Single();
+            Assert.True(picture.Visible);
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(picture, new object[] { EventArgs.Empty });
+            for (int i = 0; i < 100 && (!File.Exists(record) || File.ReadAllLines(record).Length < lines); i++)
+                Thread.Sleep(100);
+        }
+
         [Fact]
         public void ShowDwfWithoutTheViewerOffersItsSetup()
         {
@@ -142,13 +152,14 @@ namespace Alvorio.Controls.Tests
                     cad.LoadFile(WriteFile("plan.dwf", "(DWF V06.00)\n"));
                     cad.CloseFile();
 
-                    var picture = dwf.Controls.OfType<PictureBox>().Single();
-                    Assert.True(picture.Visible);
-                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(picture, new object[] { EventArgs.Empty });
-                    for (int i = 0; i < 100 && !File.Exists(record); i++)
-                        Thread.Sleep(100);
+                    ClickInstallPicture(dwf, record, 1);
                     Assert.Equal(new[] { "http://example.invalid/cad/DWFViewerSetup.rar" }, File.ReadAllLines(record));
+
+                    // Built without a download URL, the viewer still offers the setup by its name.
+                    var bare = new ShowDWF();
+                    form.Controls.Add(bare);
+                    ClickInstallPicture(bare, record, 2);
+                    Assert.Equal("/DWFViewerSetup.rar", File.ReadAllLines(record)[1]);
                 }
             }
             finally
