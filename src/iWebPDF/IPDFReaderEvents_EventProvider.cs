@@ -130,11 +130,10 @@ namespace iWebPDF
                         for (int i = 0; i < length; i++)
                         {
                             IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            // The match is on the kind of handler, not on the delegate passed in.
-                            // Any helper holding an OnAddSignature handler is removed, even when a
-                            // different handler of that kind was added. Unadvise therefore ends
-                            // whichever subscription of this kind comes first.
-                            if (helper.m_OnAddSignatureDelegate != null)
+                            // The match is on the delegate passed in. Only a helper holding that
+                            // same OnAddSignature handler is removed, so Unadvise ends the
+                            // subscription that was made for it.
+                            if (helper.m_OnAddSignatureDelegate != null && helper.m_OnAddSignatureDelegate.Equals(value))
                             {
                                 // Taking the helper out of the list before Unadvise means it is
                                 // gone from the list even if Unadvise throws.
@@ -162,8 +161,8 @@ namespace iWebPDF
         }
 
         /// <summary>
-        /// Same pattern as OnAddSignature. A remove drops the first helper that holds any OnClose
-        /// handler.
+        /// Same pattern as OnAddSignature. A remove drops the first helper that holds the OnClose
+        /// handler passed in.
         /// </summary>
         public event IPDFReaderEvents_OnCloseEventHandler OnClose
         {
@@ -197,7 +196,7 @@ namespace iWebPDF
                         for (int i = 0; i < length; i++)
                         {
                             IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (helper.m_OnCloseDelegate != null)
+                            if (helper.m_OnCloseDelegate != null && helper.m_OnCloseDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -250,7 +249,7 @@ namespace iWebPDF
                         for (int i = 0; i < length; i++)
                         {
                             IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (helper.m_OnCreateDelegate != null)
+                            if (helper.m_OnCreateDelegate != null && helper.m_OnCreateDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -302,7 +301,7 @@ namespace iWebPDF
                         for (int i = 0; i < length; i++)
                         {
                             IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (helper.m_OnDelSignatureDelegate != null)
+                            if (helper.m_OnDelSignatureDelegate != null && helper.m_OnDelSignatureDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -354,7 +353,7 @@ namespace iWebPDF
                         for (int i = 0; i < length; i++)
                         {
                             IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (helper.m_OnDestroyDelegate != null)
+                            if (helper.m_OnDestroyDelegate != null && helper.m_OnDestroyDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -406,7 +405,7 @@ namespace iWebPDF
                         for (int i = 0; i < length; i++)
                         {
                             IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (helper.m_OnKeyPressDelegate != null)
+                            if (helper.m_OnKeyPressDelegate != null && helper.m_OnKeyPressDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -458,7 +457,7 @@ namespace iWebPDF
                         for (int i = 0; i < length; i++)
                         {
                             IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (helper.m_OnMenuClickDelegate != null)
+                            if (helper.m_OnMenuClickDelegate != null && helper.m_OnMenuClickDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
