@@ -36,11 +36,11 @@ namespace XSPDFComSDKEpLib {
         private _DXSPDFComSDKEpEvents_AfterUploadFileEventHandler afterUploadFileHandler;
 
 		/// <summary>
-		/// The cast throws InvalidCastException if obj1 does not implement
-		/// IConnectionPointContainer. A null obj1 passes the cast and is stored as null.
+		/// The cast throws InvalidCastException if connectionPointContainer does not implement
+		/// IConnectionPointContainer. A null connectionPointContainer passes the cast and is stored as null.
 		/// </summary>
-		public _DXSPDFComSDKEpEvents_EventProvider(object obj1) {
-			this.m_ConnectionPointContainer = (IConnectionPointContainer)obj1;
+		public _DXSPDFComSDKEpEvents_EventProvider(object connectionPointContainer) {
+			this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
 		}
 
         /// <summary>
@@ -55,36 +55,36 @@ namespace XSPDFComSDKEpLib {
                 // CompareExchange stores it only if the field still holds that snapshot. Otherwise
                 // the loop retries with the value another thread wrote, so concurrent subscribers
                 // are never lost.
-                _DXSPDFComSDKEpEvents_AfterAddCommentEventHandler handler;
-                _DXSPDFComSDKEpEvents_AfterAddCommentEventHandler handler2 = this.afterAddCommentHandler;
+                _DXSPDFComSDKEpEvents_AfterAddCommentEventHandler previous;
+                _DXSPDFComSDKEpEvents_AfterAddCommentEventHandler current = this.afterAddCommentHandler;
                 do
                 {
                     // If the field was null, Combine(null, value) just returns value. Adding a
                     // null value leaves the list unchanged.
-                    handler = handler2;
-                    _DXSPDFComSDKEpEvents_AfterAddCommentEventHandler handler3 = (_DXSPDFComSDKEpEvents_AfterAddCommentEventHandler)System.Delegate.Combine(handler, value);
+                    previous = current;
+                    _DXSPDFComSDKEpEvents_AfterAddCommentEventHandler updated = (_DXSPDFComSDKEpEvents_AfterAddCommentEventHandler)System.Delegate.Combine(previous, value);
                     // CompareExchange returns the value the field held before the call. Equality
                     // with the snapshot means our write went in.
-                    handler2 = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterAddCommentEventHandler>(ref this.afterAddCommentHandler, handler3, handler);
+                    current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterAddCommentEventHandler>(ref this.afterAddCommentHandler, updated, previous);
                 }
-                while (handler2 != handler);
+                while (current != previous);
             }
             remove
             {
                 // The same compare-and-swap loop as add, but with Delegate.Remove. Remove drops
                 // the last matching occurrence. Removing a handler that was never added leaves the
                 // list unchanged. Removing the only handler sets the field back to null.
-                _DXSPDFComSDKEpEvents_AfterAddCommentEventHandler handler;
-                _DXSPDFComSDKEpEvents_AfterAddCommentEventHandler handler2 = this.afterAddCommentHandler;
+                _DXSPDFComSDKEpEvents_AfterAddCommentEventHandler previous;
+                _DXSPDFComSDKEpEvents_AfterAddCommentEventHandler current = this.afterAddCommentHandler;
                 do
                 {
-                    handler = handler2;
-                    _DXSPDFComSDKEpEvents_AfterAddCommentEventHandler handler3 = (_DXSPDFComSDKEpEvents_AfterAddCommentEventHandler)System.Delegate.Remove(handler, value);
+                    previous = current;
+                    _DXSPDFComSDKEpEvents_AfterAddCommentEventHandler updated = (_DXSPDFComSDKEpEvents_AfterAddCommentEventHandler)System.Delegate.Remove(previous, value);
                     // If another thread changed the field in the meantime, Remove is redone on the
                     // fresh value, so both changes are kept.
-                    handler2 = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterAddCommentEventHandler>(ref this.afterAddCommentHandler, handler3, handler);
+                    current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterAddCommentEventHandler>(ref this.afterAddCommentHandler, updated, previous);
                 }
-                while (handler2 != handler);
+                while (current != previous);
             }
         }
 
@@ -95,27 +95,27 @@ namespace XSPDFComSDKEpLib {
         {
             add
             {
-                _DXSPDFComSDKEpEvents_AfterAutoChageViewEventHandler handler;
-                _DXSPDFComSDKEpEvents_AfterAutoChageViewEventHandler handler2 = this.afterAutoChageViewHandler;
+                _DXSPDFComSDKEpEvents_AfterAutoChageViewEventHandler previous;
+                _DXSPDFComSDKEpEvents_AfterAutoChageViewEventHandler current = this.afterAutoChageViewHandler;
                 do
                 {
-                    handler = handler2;
-                    _DXSPDFComSDKEpEvents_AfterAutoChageViewEventHandler handler3 = (_DXSPDFComSDKEpEvents_AfterAutoChageViewEventHandler)System.Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterAutoChageViewEventHandler>(ref this.afterAutoChageViewHandler, handler3, handler);
+                    previous = current;
+                    _DXSPDFComSDKEpEvents_AfterAutoChageViewEventHandler updated = (_DXSPDFComSDKEpEvents_AfterAutoChageViewEventHandler)System.Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterAutoChageViewEventHandler>(ref this.afterAutoChageViewHandler, updated, previous);
                 }
-                while (handler2 != handler);
+                while (current != previous);
             }
             remove
             {
-                _DXSPDFComSDKEpEvents_AfterAutoChageViewEventHandler handler;
-                _DXSPDFComSDKEpEvents_AfterAutoChageViewEventHandler handler2 = this.afterAutoChageViewHandler;
+                _DXSPDFComSDKEpEvents_AfterAutoChageViewEventHandler previous;
+                _DXSPDFComSDKEpEvents_AfterAutoChageViewEventHandler current = this.afterAutoChageViewHandler;
                 do
                 {
-                    handler = handler2;
-                    _DXSPDFComSDKEpEvents_AfterAutoChageViewEventHandler handler3 = (_DXSPDFComSDKEpEvents_AfterAutoChageViewEventHandler)System.Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterAutoChageViewEventHandler>(ref this.afterAutoChageViewHandler, handler3, handler);
+                    previous = current;
+                    _DXSPDFComSDKEpEvents_AfterAutoChageViewEventHandler updated = (_DXSPDFComSDKEpEvents_AfterAutoChageViewEventHandler)System.Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterAutoChageViewEventHandler>(ref this.afterAutoChageViewHandler, updated, previous);
                 }
-                while (handler2 != handler);
+                while (current != previous);
             }
         }
 
@@ -126,27 +126,27 @@ namespace XSPDFComSDKEpLib {
         {
             add
             {
-                _DXSPDFComSDKEpEvents_AfterCloseFileEventHandler handler;
-                _DXSPDFComSDKEpEvents_AfterCloseFileEventHandler handler2 = this.afterCloseFileHandler;
+                _DXSPDFComSDKEpEvents_AfterCloseFileEventHandler previous;
+                _DXSPDFComSDKEpEvents_AfterCloseFileEventHandler current = this.afterCloseFileHandler;
                 do
                 {
-                    handler = handler2;
-                    _DXSPDFComSDKEpEvents_AfterCloseFileEventHandler handler3 = (_DXSPDFComSDKEpEvents_AfterCloseFileEventHandler)System.Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterCloseFileEventHandler>(ref this.afterCloseFileHandler, handler3, handler);
+                    previous = current;
+                    _DXSPDFComSDKEpEvents_AfterCloseFileEventHandler updated = (_DXSPDFComSDKEpEvents_AfterCloseFileEventHandler)System.Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterCloseFileEventHandler>(ref this.afterCloseFileHandler, updated, previous);
                 }
-                while (handler2 != handler);
+                while (current != previous);
             }
             remove
             {
-                _DXSPDFComSDKEpEvents_AfterCloseFileEventHandler handler;
-                _DXSPDFComSDKEpEvents_AfterCloseFileEventHandler handler2 = this.afterCloseFileHandler;
+                _DXSPDFComSDKEpEvents_AfterCloseFileEventHandler previous;
+                _DXSPDFComSDKEpEvents_AfterCloseFileEventHandler current = this.afterCloseFileHandler;
                 do
                 {
-                    handler = handler2;
-                    _DXSPDFComSDKEpEvents_AfterCloseFileEventHandler handler3 = (_DXSPDFComSDKEpEvents_AfterCloseFileEventHandler)System.Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterCloseFileEventHandler>(ref this.afterCloseFileHandler, handler3, handler);
+                    previous = current;
+                    _DXSPDFComSDKEpEvents_AfterCloseFileEventHandler updated = (_DXSPDFComSDKEpEvents_AfterCloseFileEventHandler)System.Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterCloseFileEventHandler>(ref this.afterCloseFileHandler, updated, previous);
                 }
-                while (handler2 != handler);
+                while (current != previous);
             }
         }
 
@@ -157,27 +157,27 @@ namespace XSPDFComSDKEpLib {
         {
             add
             {
-                _DXSPDFComSDKEpEvents_AfterControlReadyEventHandler handler;
-                _DXSPDFComSDKEpEvents_AfterControlReadyEventHandler handler2 = this.afterControlReadyHandler;
+                _DXSPDFComSDKEpEvents_AfterControlReadyEventHandler previous;
+                _DXSPDFComSDKEpEvents_AfterControlReadyEventHandler current = this.afterControlReadyHandler;
                 do
                 {
-                    handler = handler2;
-                    _DXSPDFComSDKEpEvents_AfterControlReadyEventHandler handler3 = (_DXSPDFComSDKEpEvents_AfterControlReadyEventHandler)System.Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterControlReadyEventHandler>(ref this.afterControlReadyHandler, handler3, handler);
+                    previous = current;
+                    _DXSPDFComSDKEpEvents_AfterControlReadyEventHandler updated = (_DXSPDFComSDKEpEvents_AfterControlReadyEventHandler)System.Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterControlReadyEventHandler>(ref this.afterControlReadyHandler, updated, previous);
                 }
-                while (handler2 != handler);
+                while (current != previous);
             }
             remove
             {
-                _DXSPDFComSDKEpEvents_AfterControlReadyEventHandler handler;
-                _DXSPDFComSDKEpEvents_AfterControlReadyEventHandler handler2 = this.afterControlReadyHandler;
+                _DXSPDFComSDKEpEvents_AfterControlReadyEventHandler previous;
+                _DXSPDFComSDKEpEvents_AfterControlReadyEventHandler current = this.afterControlReadyHandler;
                 do
                 {
-                    handler = handler2;
-                    _DXSPDFComSDKEpEvents_AfterControlReadyEventHandler handler3 = (_DXSPDFComSDKEpEvents_AfterControlReadyEventHandler)System.Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterControlReadyEventHandler>(ref this.afterControlReadyHandler, handler3, handler);
+                    previous = current;
+                    _DXSPDFComSDKEpEvents_AfterControlReadyEventHandler updated = (_DXSPDFComSDKEpEvents_AfterControlReadyEventHandler)System.Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterControlReadyEventHandler>(ref this.afterControlReadyHandler, updated, previous);
                 }
-                while (handler2 != handler);
+                while (current != previous);
             }
         }
 
@@ -188,27 +188,27 @@ namespace XSPDFComSDKEpLib {
         {
             add
             {
-                _DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler handler;
-                _DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler handler2 = this.afterDeleteCommentHandler;
+                _DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler previous;
+                _DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler current = this.afterDeleteCommentHandler;
                 do
                 {
-                    handler = handler2;
-                    _DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler handler3 = (_DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler)System.Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler>(ref this.afterDeleteCommentHandler, handler3, handler);
+                    previous = current;
+                    _DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler updated = (_DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler)System.Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler>(ref this.afterDeleteCommentHandler, updated, previous);
                 }
-                while (handler2 != handler);
+                while (current != previous);
             }
             remove
             {
-                _DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler handler;
-                _DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler handler2 = this.afterDeleteCommentHandler;
+                _DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler previous;
+                _DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler current = this.afterDeleteCommentHandler;
                 do
                 {
-                    handler = handler2;
-                    _DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler handler3 = (_DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler)System.Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler>(ref this.afterDeleteCommentHandler, handler3, handler);
+                    previous = current;
+                    _DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler updated = (_DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler)System.Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler>(ref this.afterDeleteCommentHandler, updated, previous);
                 }
-                while (handler2 != handler);
+                while (current != previous);
             }
         }
 
@@ -219,27 +219,27 @@ namespace XSPDFComSDKEpLib {
         {
             add
             {
-                _DXSPDFComSDKEpEvents_AfterDelSignatureEventHandler handler;
-                _DXSPDFComSDKEpEvents_AfterDelSignatureEventHandler handler2 = this.afterDelSignatureHandler;
+                _DXSPDFComSDKEpEvents_AfterDelSignatureEventHandler previous;
+                _DXSPDFComSDKEpEvents_AfterDelSignatureEventHandler current = this.afterDelSignatureHandler;
                 do
                 {
-                    handler = handler2;
-                    _DXSPDFComSDKEpEvents_AfterDelSignatureEventHandler handler3 = (_DXSPDFComSDKEpEvents_AfterDelSignatureEventHandler)System.Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterDelSignatureEventHandler>(ref this.afterDelSignatureHandler, handler3, handler);
+                    previous = current;
+                    _DXSPDFComSDKEpEvents_AfterDelSignatureEventHandler updated = (_DXSPDFComSDKEpEvents_AfterDelSignatureEventHandler)System.Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterDelSignatureEventHandler>(ref this.afterDelSignatureHandler, updated, previous);
                 }
-                while (handler2 != handler);
+                while (current != previous);
             }
             remove
             {
-                _DXSPDFComSDKEpEvents_AfterDelSignatureEventHandler handler;
-                _DXSPDFComSDKEpEvents_AfterDelSignatureEventHandler handler2 = this.afterDelSignatureHandler;
+                _DXSPDFComSDKEpEvents_AfterDelSignatureEventHandler previous;
+                _DXSPDFComSDKEpEvents_AfterDelSignatureEventHandler current = this.afterDelSignatureHandler;
                 do
                 {
-                    handler = handler2;
-                    _DXSPDFComSDKEpEvents_AfterDelSignatureEventHandler handler3 = (_DXSPDFComSDKEpEvents_AfterDelSignatureEventHandler)System.Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterDelSignatureEventHandler>(ref this.afterDelSignatureHandler, handler3, handler);
+                    previous = current;
+                    _DXSPDFComSDKEpEvents_AfterDelSignatureEventHandler updated = (_DXSPDFComSDKEpEvents_AfterDelSignatureEventHandler)System.Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterDelSignatureEventHandler>(ref this.afterDelSignatureHandler, updated, previous);
                 }
-                while (handler2 != handler);
+                while (current != previous);
             }
         }
 
@@ -250,27 +250,27 @@ namespace XSPDFComSDKEpLib {
         {
             add
             {
-                _DXSPDFComSDKEpEvents_AfterNormalSealBtnDownEventHandler handler;
-                _DXSPDFComSDKEpEvents_AfterNormalSealBtnDownEventHandler handler2 = this.afterNormalSealBtnDownHandler;
+                _DXSPDFComSDKEpEvents_AfterNormalSealBtnDownEventHandler previous;
+                _DXSPDFComSDKEpEvents_AfterNormalSealBtnDownEventHandler current = this.afterNormalSealBtnDownHandler;
                 do
                 {
-                    handler = handler2;
-                    _DXSPDFComSDKEpEvents_AfterNormalSealBtnDownEventHandler handler3 = (_DXSPDFComSDKEpEvents_AfterNormalSealBtnDownEventHandler)System.Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterNormalSealBtnDownEventHandler>(ref this.afterNormalSealBtnDownHandler, handler3, handler);
+                    previous = current;
+                    _DXSPDFComSDKEpEvents_AfterNormalSealBtnDownEventHandler updated = (_DXSPDFComSDKEpEvents_AfterNormalSealBtnDownEventHandler)System.Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterNormalSealBtnDownEventHandler>(ref this.afterNormalSealBtnDownHandler, updated, previous);
                 }
-                while (handler2 != handler);
+                while (current != previous);
             }
             remove
             {
-                _DXSPDFComSDKEpEvents_AfterNormalSealBtnDownEventHandler handler;
-                _DXSPDFComSDKEpEvents_AfterNormalSealBtnDownEventHandler handler2 = this.afterNormalSealBtnDownHandler;
+                _DXSPDFComSDKEpEvents_AfterNormalSealBtnDownEventHandler previous;
+                _DXSPDFComSDKEpEvents_AfterNormalSealBtnDownEventHandler current = this.afterNormalSealBtnDownHandler;
                 do
                 {
-                    handler = handler2;
-                    _DXSPDFComSDKEpEvents_AfterNormalSealBtnDownEventHandler handler3 = (_DXSPDFComSDKEpEvents_AfterNormalSealBtnDownEventHandler)System.Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterNormalSealBtnDownEventHandler>(ref this.afterNormalSealBtnDownHandler, handler3, handler);
+                    previous = current;
+                    _DXSPDFComSDKEpEvents_AfterNormalSealBtnDownEventHandler updated = (_DXSPDFComSDKEpEvents_AfterNormalSealBtnDownEventHandler)System.Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterNormalSealBtnDownEventHandler>(ref this.afterNormalSealBtnDownHandler, updated, previous);
                 }
-                while (handler2 != handler);
+                while (current != previous);
             }
         }
 
@@ -281,27 +281,27 @@ namespace XSPDFComSDKEpLib {
         {
             add
             {
-                _DXSPDFComSDKEpEvents_AfterOpenFileEventHandler handler;
-                _DXSPDFComSDKEpEvents_AfterOpenFileEventHandler handler2 = this.afterOpenFileHandler;
+                _DXSPDFComSDKEpEvents_AfterOpenFileEventHandler previous;
+                _DXSPDFComSDKEpEvents_AfterOpenFileEventHandler current = this.afterOpenFileHandler;
                 do
                 {
-                    handler = handler2;
-                    _DXSPDFComSDKEpEvents_AfterOpenFileEventHandler handler3 = (_DXSPDFComSDKEpEvents_AfterOpenFileEventHandler)System.Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterOpenFileEventHandler>(ref this.afterOpenFileHandler, handler3, handler);
+                    previous = current;
+                    _DXSPDFComSDKEpEvents_AfterOpenFileEventHandler updated = (_DXSPDFComSDKEpEvents_AfterOpenFileEventHandler)System.Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterOpenFileEventHandler>(ref this.afterOpenFileHandler, updated, previous);
                 }
-                while (handler2 != handler);
+                while (current != previous);
             }
             remove
             {
-                _DXSPDFComSDKEpEvents_AfterOpenFileEventHandler handler;
-                _DXSPDFComSDKEpEvents_AfterOpenFileEventHandler handler2 = this.afterOpenFileHandler;
+                _DXSPDFComSDKEpEvents_AfterOpenFileEventHandler previous;
+                _DXSPDFComSDKEpEvents_AfterOpenFileEventHandler current = this.afterOpenFileHandler;
                 do
                 {
-                    handler = handler2;
-                    _DXSPDFComSDKEpEvents_AfterOpenFileEventHandler handler3 = (_DXSPDFComSDKEpEvents_AfterOpenFileEventHandler)System.Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterOpenFileEventHandler>(ref this.afterOpenFileHandler, handler3, handler);
+                    previous = current;
+                    _DXSPDFComSDKEpEvents_AfterOpenFileEventHandler updated = (_DXSPDFComSDKEpEvents_AfterOpenFileEventHandler)System.Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterOpenFileEventHandler>(ref this.afterOpenFileHandler, updated, previous);
                 }
-                while (handler2 != handler);
+                while (current != previous);
             }
         }
 
@@ -312,27 +312,27 @@ namespace XSPDFComSDKEpLib {
         {
             add
             {
-                _DXSPDFComSDKEpEvents_AfterSignPDFEventHandler handler;
-                _DXSPDFComSDKEpEvents_AfterSignPDFEventHandler handler2 = this.afterSignPDFHandler;
+                _DXSPDFComSDKEpEvents_AfterSignPDFEventHandler previous;
+                _DXSPDFComSDKEpEvents_AfterSignPDFEventHandler current = this.afterSignPDFHandler;
                 do
                 {
-                    handler = handler2;
-                    _DXSPDFComSDKEpEvents_AfterSignPDFEventHandler handler3 = (_DXSPDFComSDKEpEvents_AfterSignPDFEventHandler)System.Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterSignPDFEventHandler>(ref this.afterSignPDFHandler, handler3, handler);
+                    previous = current;
+                    _DXSPDFComSDKEpEvents_AfterSignPDFEventHandler updated = (_DXSPDFComSDKEpEvents_AfterSignPDFEventHandler)System.Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterSignPDFEventHandler>(ref this.afterSignPDFHandler, updated, previous);
                 }
-                while (handler2 != handler);
+                while (current != previous);
             }
             remove
             {
-                _DXSPDFComSDKEpEvents_AfterSignPDFEventHandler handler;
-                _DXSPDFComSDKEpEvents_AfterSignPDFEventHandler handler2 = this.afterSignPDFHandler;
+                _DXSPDFComSDKEpEvents_AfterSignPDFEventHandler previous;
+                _DXSPDFComSDKEpEvents_AfterSignPDFEventHandler current = this.afterSignPDFHandler;
                 do
                 {
-                    handler = handler2;
-                    _DXSPDFComSDKEpEvents_AfterSignPDFEventHandler handler3 = (_DXSPDFComSDKEpEvents_AfterSignPDFEventHandler)System.Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterSignPDFEventHandler>(ref this.afterSignPDFHandler, handler3, handler);
+                    previous = current;
+                    _DXSPDFComSDKEpEvents_AfterSignPDFEventHandler updated = (_DXSPDFComSDKEpEvents_AfterSignPDFEventHandler)System.Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterSignPDFEventHandler>(ref this.afterSignPDFHandler, updated, previous);
                 }
-                while (handler2 != handler);
+                while (current != previous);
             }
         }
 
@@ -343,27 +343,27 @@ namespace XSPDFComSDKEpLib {
         {
             add
             {
-                _DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler handler;
-                _DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler handler2 = this.afterUpdateCommentInfoHandler;
+                _DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler previous;
+                _DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler current = this.afterUpdateCommentInfoHandler;
                 do
                 {
-                    handler = handler2;
-                    _DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler handler3 = (_DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler)System.Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler>(ref this.afterUpdateCommentInfoHandler, handler3, handler);
+                    previous = current;
+                    _DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler updated = (_DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler)System.Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler>(ref this.afterUpdateCommentInfoHandler, updated, previous);
                 }
-                while (handler2 != handler);
+                while (current != previous);
             }
             remove
             {
-                _DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler handler;
-                _DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler handler2 = this.afterUpdateCommentInfoHandler;
+                _DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler previous;
+                _DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler current = this.afterUpdateCommentInfoHandler;
                 do
                 {
-                    handler = handler2;
-                    _DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler handler3 = (_DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler)System.Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler>(ref this.afterUpdateCommentInfoHandler, handler3, handler);
+                    previous = current;
+                    _DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler updated = (_DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler)System.Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler>(ref this.afterUpdateCommentInfoHandler, updated, previous);
                 }
-                while (handler2 != handler);
+                while (current != previous);
             }
         }
 
@@ -374,27 +374,27 @@ namespace XSPDFComSDKEpLib {
         {
             add
             {
-                _DXSPDFComSDKEpEvents_AfterUploadFileEventHandler handler;
-                _DXSPDFComSDKEpEvents_AfterUploadFileEventHandler handler2 = this.afterUploadFileHandler;
+                _DXSPDFComSDKEpEvents_AfterUploadFileEventHandler previous;
+                _DXSPDFComSDKEpEvents_AfterUploadFileEventHandler current = this.afterUploadFileHandler;
                 do
                 {
-                    handler = handler2;
-                    _DXSPDFComSDKEpEvents_AfterUploadFileEventHandler handler3 = (_DXSPDFComSDKEpEvents_AfterUploadFileEventHandler)System.Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterUploadFileEventHandler>(ref this.afterUploadFileHandler, handler3, handler);
+                    previous = current;
+                    _DXSPDFComSDKEpEvents_AfterUploadFileEventHandler updated = (_DXSPDFComSDKEpEvents_AfterUploadFileEventHandler)System.Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterUploadFileEventHandler>(ref this.afterUploadFileHandler, updated, previous);
                 }
-                while (handler2 != handler);
+                while (current != previous);
             }
             remove
             {
-                _DXSPDFComSDKEpEvents_AfterUploadFileEventHandler handler;
-                _DXSPDFComSDKEpEvents_AfterUploadFileEventHandler handler2 = this.afterUploadFileHandler;
+                _DXSPDFComSDKEpEvents_AfterUploadFileEventHandler previous;
+                _DXSPDFComSDKEpEvents_AfterUploadFileEventHandler current = this.afterUploadFileHandler;
                 do
                 {
-                    handler = handler2;
-                    _DXSPDFComSDKEpEvents_AfterUploadFileEventHandler handler3 = (_DXSPDFComSDKEpEvents_AfterUploadFileEventHandler)System.Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterUploadFileEventHandler>(ref this.afterUploadFileHandler, handler3, handler);
+                    previous = current;
+                    _DXSPDFComSDKEpEvents_AfterUploadFileEventHandler updated = (_DXSPDFComSDKEpEvents_AfterUploadFileEventHandler)System.Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterUploadFileEventHandler>(ref this.afterUploadFileHandler, updated, previous);
                 }
-                while (handler2 != handler);
+                while (current != previous);
             }
         }
 

@@ -32,14 +32,14 @@ namespace XSPDFComSDKEpLib {
 		}
 
 		/// <summary>
-		/// The string is passed by ref, so a handler that assigns textRef1 changes the value the
+		/// The string is passed by ref, so a handler that assigns bstrVal changes the value the
 		/// caller gets back.
 		/// </summary>
-		public void AfterAddComment(ref string textRef1) {
+		public void AfterAddComment(ref string bstrVal) {
 			// The field is read twice, once for the check and once for the call. Clearing it on
 			// another thread in between would cause a NullReferenceException.
 			if (m_AfterAddCommentDelegate != null) {
-				m_AfterAddCommentDelegate(ref textRef1);
+				m_AfterAddCommentDelegate(ref bstrVal);
             }
 		}
 
@@ -65,9 +65,9 @@ namespace XSPDFComSDKEpLib {
             }
 		}
 
-		public void AfterDeleteComment(ref string textRef1) {
+		public void AfterDeleteComment(ref string bstrComment) {
 			if (m_AfterDeleteCommentDelegate != null) {
-				m_AfterDeleteCommentDelegate(ref textRef1);
+				m_AfterDeleteCommentDelegate(ref bstrComment);
             }
 		}
 
@@ -98,9 +98,9 @@ namespace XSPDFComSDKEpLib {
 		/// <summary>
 		/// By-ref string, same as AfterAddComment. A handler can replace the text the caller sees.
 		/// </summary>
-		public void AfterUpdateCommentInfo(ref string textRef1) {
+		public void AfterUpdateCommentInfo(ref string bstrRes) {
 			if (m_AfterUpdateCommentInfoDelegate != null) {
-				m_AfterUpdateCommentInfoDelegate(ref textRef1);
+				m_AfterUpdateCommentInfoDelegate(ref bstrRes);
             }
 		}
 
