@@ -22,15 +22,15 @@ namespace XSPDFComSDKEpUDLib {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         
         // Constructs an instance.
-        public _DXSPDFComSDKEpUDEvents_EventProvider(object obj1) {
-            // The cast throws InvalidCastException when obj1 does not implement
+        public _DXSPDFComSDKEpUDEvents_EventProvider(object connectionPointContainer) {
+            // The cast throws InvalidCastException when connectionPointContainer does not implement
             // IConnectionPointContainer, so the provider can only be built over a COM object that
             // exposes connection points.
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(obj1));
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer));
         }
         
         // Adds a new delegate.
-        public void add_AfterAddComment(_DXSPDFComSDKEpUDEvents_AfterAddCommentEventHandler handler1) {
+        public void add_AfterAddComment(_DXSPDFComSDKEpUDEvents_AfterAddCommentEventHandler handler) {
             // Add, remove and Finalize all lock on this instance, so the helper list and the
             // cached connection point are never changed by two threads at once.
             System.Threading.Monitor.Enter(this);
@@ -51,7 +51,7 @@ namespace XSPDFComSDKEpUDLib {
                 // Storing the cookie on the helper lets a remove or Finalize call Unadvise for
                 // exactly this connection without touching the others.
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_AfterAddCommentDelegate = handler1;
+                sinkHelper.m_AfterAddCommentDelegate = handler;
                 // Subscribing the same handler twice adds two helpers and two connections. Each
                 // remove call takes away only one of them.
                 this.m_aEventSinkHelpers.Add(sinkHelper);
@@ -62,7 +62,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Adds a new delegate.
-        public void add_AfterAutoChageView(_DXSPDFComSDKEpUDEvents_AfterAutoChageViewEventHandler handler1) {
+        public void add_AfterAutoChageView(_DXSPDFComSDKEpUDEvents_AfterAutoChageViewEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -74,7 +74,7 @@ namespace XSPDFComSDKEpUDLib {
                 // gets filled decides which event this helper forwards.
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_AfterAutoChageViewDelegate = handler1;
+                sinkHelper.m_AfterAutoChageViewDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -83,7 +83,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Adds a new delegate.
-        public void add_AfterCloseFile(_DXSPDFComSDKEpUDEvents_AfterCloseFileEventHandler handler1) {
+        public void add_AfterCloseFile(_DXSPDFComSDKEpUDEvents_AfterCloseFileEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -93,7 +93,7 @@ namespace XSPDFComSDKEpUDLib {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_AfterCloseFileDelegate = handler1;
+                sinkHelper.m_AfterCloseFileDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -102,7 +102,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Adds a new delegate.
-        public void add_AfterControlReady(_DXSPDFComSDKEpUDEvents_AfterControlReadyEventHandler handler1) {
+        public void add_AfterControlReady(_DXSPDFComSDKEpUDEvents_AfterControlReadyEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -112,7 +112,7 @@ namespace XSPDFComSDKEpUDLib {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_AfterControlReadyDelegate = handler1;
+                sinkHelper.m_AfterControlReadyDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -121,7 +121,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Adds a new delegate.
-        public void add_AfterDeleteComment(_DXSPDFComSDKEpUDEvents_AfterDeleteCommentEventHandler handler1) {
+        public void add_AfterDeleteComment(_DXSPDFComSDKEpUDEvents_AfterDeleteCommentEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -131,7 +131,7 @@ namespace XSPDFComSDKEpUDLib {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_AfterDeleteCommentDelegate = handler1;
+                sinkHelper.m_AfterDeleteCommentDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -140,7 +140,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Adds a new delegate.
-        public void add_AfterDelSignature(_DXSPDFComSDKEpUDEvents_AfterDelSignatureEventHandler handler1) {
+        public void add_AfterDelSignature(_DXSPDFComSDKEpUDEvents_AfterDelSignatureEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -150,7 +150,7 @@ namespace XSPDFComSDKEpUDLib {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_AfterDelSignatureDelegate = handler1;
+                sinkHelper.m_AfterDelSignatureDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -159,7 +159,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Adds a new delegate.
-        public void add_AfterNormalSealBtnDown(_DXSPDFComSDKEpUDEvents_AfterNormalSealBtnDownEventHandler handler1) {
+        public void add_AfterNormalSealBtnDown(_DXSPDFComSDKEpUDEvents_AfterNormalSealBtnDownEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -169,7 +169,7 @@ namespace XSPDFComSDKEpUDLib {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_AfterNormalSealBtnDownDelegate = handler1;
+                sinkHelper.m_AfterNormalSealBtnDownDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -178,7 +178,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Adds a new delegate.
-        public void add_AfterOpenFile(_DXSPDFComSDKEpUDEvents_AfterOpenFileEventHandler handler1) {
+        public void add_AfterOpenFile(_DXSPDFComSDKEpUDEvents_AfterOpenFileEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -188,7 +188,7 @@ namespace XSPDFComSDKEpUDLib {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_AfterOpenFileDelegate = handler1;
+                sinkHelper.m_AfterOpenFileDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -197,7 +197,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Adds a new delegate.
-        public void add_AfterSignPDF(_DXSPDFComSDKEpUDEvents_AfterSignPDFEventHandler handler1) {
+        public void add_AfterSignPDF(_DXSPDFComSDKEpUDEvents_AfterSignPDFEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -207,7 +207,7 @@ namespace XSPDFComSDKEpUDLib {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_AfterSignPDFDelegate = handler1;
+                sinkHelper.m_AfterSignPDFDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -216,7 +216,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Adds a new delegate.
-        public void add_AfterUpdateCommentInfo(_DXSPDFComSDKEpUDEvents_AfterUpdateCommentInfoEventHandler handler1) {
+        public void add_AfterUpdateCommentInfo(_DXSPDFComSDKEpUDEvents_AfterUpdateCommentInfoEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -226,7 +226,7 @@ namespace XSPDFComSDKEpUDLib {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_AfterUpdateCommentInfoDelegate = handler1;
+                sinkHelper.m_AfterUpdateCommentInfoDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -235,7 +235,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Adds a new delegate.
-        public void add_AfterUploadFile(_DXSPDFComSDKEpUDEvents_AfterUploadFileEventHandler handler1) {
+        public void add_AfterUploadFile(_DXSPDFComSDKEpUDEvents_AfterUploadFileEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -245,7 +245,7 @@ namespace XSPDFComSDKEpUDLib {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_AfterUploadFileDelegate = handler1;
+                sinkHelper.m_AfterUploadFileDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -254,7 +254,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Adds a new delegate.
-        public void add_Ep_AfterAddComment(_DXSPDFComSDKEpUDEvents_Ep_AfterAddCommentEventHandler handler1) {
+        public void add_Ep_AfterAddComment(_DXSPDFComSDKEpUDEvents_Ep_AfterAddCommentEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -264,7 +264,7 @@ namespace XSPDFComSDKEpUDLib {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_Ep_AfterAddCommentDelegate = handler1;
+                sinkHelper.m_Ep_AfterAddCommentDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -275,7 +275,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Adds a new delegate.
-        public void add_Ep_AfterControlReady(_DXSPDFComSDKEpUDEvents_Ep_AfterControlReadyEventHandler handler1) {
+        public void add_Ep_AfterControlReady(_DXSPDFComSDKEpUDEvents_Ep_AfterControlReadyEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -285,7 +285,7 @@ namespace XSPDFComSDKEpUDLib {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_Ep_AfterControlReadyDelegate = handler1;
+                sinkHelper.m_Ep_AfterControlReadyDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -294,7 +294,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Adds a new delegate.
-        public void add_Ep_AfterDelComment(_DXSPDFComSDKEpUDEvents_Ep_AfterDelCommentEventHandler handler1) {
+        public void add_Ep_AfterDelComment(_DXSPDFComSDKEpUDEvents_Ep_AfterDelCommentEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -304,7 +304,7 @@ namespace XSPDFComSDKEpUDLib {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_Ep_AfterDelCommentDelegate = handler1;
+                sinkHelper.m_Ep_AfterDelCommentDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -313,7 +313,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Adds a new delegate.
-        public void add_Ep_AfterDelSignature(_DXSPDFComSDKEpUDEvents_Ep_AfterDelSignatureEventHandler handler1) {
+        public void add_Ep_AfterDelSignature(_DXSPDFComSDKEpUDEvents_Ep_AfterDelSignatureEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -323,7 +323,7 @@ namespace XSPDFComSDKEpUDLib {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_Ep_AfterDelSignatureDelegate = handler1;
+                sinkHelper.m_Ep_AfterDelSignatureDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -332,7 +332,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Adds a new delegate.
-        public void add_Ep_AfterSignPDF(_DXSPDFComSDKEpUDEvents_Ep_AfterSignPDFEventHandler handler1) {
+        public void add_Ep_AfterSignPDF(_DXSPDFComSDKEpUDEvents_Ep_AfterSignPDFEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -342,7 +342,7 @@ namespace XSPDFComSDKEpUDLib {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_Ep_AfterSignPDFDelegate = handler1;
+                sinkHelper.m_Ep_AfterSignPDFDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -351,7 +351,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Adds a new delegate.
-        public void add_Ep_AfterUpload(_DXSPDFComSDKEpUDEvents_Ep_AfterUploadEventHandler handler1) {
+        public void add_Ep_AfterUpload(_DXSPDFComSDKEpUDEvents_Ep_AfterUploadEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -361,7 +361,7 @@ namespace XSPDFComSDKEpUDLib {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_Ep_AfterUploadDelegate = handler1;
+                sinkHelper.m_Ep_AfterUploadDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -443,7 +443,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Removes an existing delegate.
-        public void remove_AfterAddComment(_DXSPDFComSDKEpUDEvents_AfterAddCommentEventHandler handler1) {
+        public void remove_AfterAddComment(_DXSPDFComSDKEpUDEvents_AfterAddCommentEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 // A remove before any add, or after the last subscription is gone, finds a null
@@ -458,7 +458,7 @@ namespace XSPDFComSDKEpUDLib {
                         // null check here skips helpers that belong to other events. Equals
                         // compares target and method, so a newly built delegate over the same
                         // method and target still matches.
-                        if (((sinkHelper.m_AfterAddCommentDelegate != null) && sinkHelper.m_AfterAddCommentDelegate.Equals(handler1))) {
+                        if (((sinkHelper.m_AfterAddCommentDelegate != null) && sinkHelper.m_AfterAddCommentDelegate.Equals(handler))) {
                             // Only the first matching helper is removed. With two identical
                             // subscriptions, one remove leaves the other connected.
                             this.m_aEventSinkHelpers.RemoveAt(eventIndex);
@@ -484,7 +484,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Removes an existing delegate.
-        public void remove_AfterAutoChageView(_DXSPDFComSDKEpUDEvents_AfterAutoChageViewEventHandler handler1) {
+        public void remove_AfterAutoChageView(_DXSPDFComSDKEpUDEvents_AfterAutoChageViewEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -492,7 +492,7 @@ namespace XSPDFComSDKEpUDLib {
                     int eventIndex = 0;
                     for (; (eventIndex < eventCount); eventIndex = (eventIndex + 1)) {
                         _DXSPDFComSDKEpUDEvents_SinkHelper sinkHelper = ((_DXSPDFComSDKEpUDEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
-                        if (((sinkHelper.m_AfterAutoChageViewDelegate != null) && sinkHelper.m_AfterAutoChageViewDelegate.Equals(handler1))) {
+                        if (((sinkHelper.m_AfterAutoChageViewDelegate != null) && sinkHelper.m_AfterAutoChageViewDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(eventIndex);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((eventCount == 1)) {
@@ -511,7 +511,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Removes an existing delegate.
-        public void remove_AfterCloseFile(_DXSPDFComSDKEpUDEvents_AfterCloseFileEventHandler handler1) {
+        public void remove_AfterCloseFile(_DXSPDFComSDKEpUDEvents_AfterCloseFileEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -519,7 +519,7 @@ namespace XSPDFComSDKEpUDLib {
                     int eventIndex = 0;
                     for (; (eventIndex < eventCount); eventIndex = (eventIndex + 1)) {
                         _DXSPDFComSDKEpUDEvents_SinkHelper sinkHelper = ((_DXSPDFComSDKEpUDEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
-                        if (((sinkHelper.m_AfterCloseFileDelegate != null) && sinkHelper.m_AfterCloseFileDelegate.Equals(handler1))) {
+                        if (((sinkHelper.m_AfterCloseFileDelegate != null) && sinkHelper.m_AfterCloseFileDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(eventIndex);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((eventCount == 1)) {
@@ -538,7 +538,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Removes an existing delegate.
-        public void remove_AfterControlReady(_DXSPDFComSDKEpUDEvents_AfterControlReadyEventHandler handler1) {
+        public void remove_AfterControlReady(_DXSPDFComSDKEpUDEvents_AfterControlReadyEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -546,7 +546,7 @@ namespace XSPDFComSDKEpUDLib {
                     int eventIndex = 0;
                     for (; (eventIndex < eventCount); eventIndex = (eventIndex + 1)) {
                         _DXSPDFComSDKEpUDEvents_SinkHelper sinkHelper = ((_DXSPDFComSDKEpUDEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
-                        if (((sinkHelper.m_AfterControlReadyDelegate != null) && sinkHelper.m_AfterControlReadyDelegate.Equals(handler1))) {
+                        if (((sinkHelper.m_AfterControlReadyDelegate != null) && sinkHelper.m_AfterControlReadyDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(eventIndex);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((eventCount == 1)) {
@@ -565,7 +565,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Removes an existing delegate.
-        public void remove_AfterDeleteComment(_DXSPDFComSDKEpUDEvents_AfterDeleteCommentEventHandler handler1) {
+        public void remove_AfterDeleteComment(_DXSPDFComSDKEpUDEvents_AfterDeleteCommentEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -573,7 +573,7 @@ namespace XSPDFComSDKEpUDLib {
                     int eventIndex = 0;
                     for (; (eventIndex < eventCount); eventIndex = (eventIndex + 1)) {
                         _DXSPDFComSDKEpUDEvents_SinkHelper sinkHelper = ((_DXSPDFComSDKEpUDEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
-                        if (((sinkHelper.m_AfterDeleteCommentDelegate != null) && sinkHelper.m_AfterDeleteCommentDelegate.Equals(handler1))) {
+                        if (((sinkHelper.m_AfterDeleteCommentDelegate != null) && sinkHelper.m_AfterDeleteCommentDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(eventIndex);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((eventCount == 1)) {
@@ -592,7 +592,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Removes an existing delegate.
-        public void remove_AfterDelSignature(_DXSPDFComSDKEpUDEvents_AfterDelSignatureEventHandler handler1) {
+        public void remove_AfterDelSignature(_DXSPDFComSDKEpUDEvents_AfterDelSignatureEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -600,7 +600,7 @@ namespace XSPDFComSDKEpUDLib {
                     int eventIndex = 0;
                     for (; (eventIndex < eventCount); eventIndex = (eventIndex + 1)) {
                         _DXSPDFComSDKEpUDEvents_SinkHelper sinkHelper = ((_DXSPDFComSDKEpUDEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
-                        if (((sinkHelper.m_AfterDelSignatureDelegate != null) && sinkHelper.m_AfterDelSignatureDelegate.Equals(handler1))) {
+                        if (((sinkHelper.m_AfterDelSignatureDelegate != null) && sinkHelper.m_AfterDelSignatureDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(eventIndex);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((eventCount == 1)) {
@@ -619,7 +619,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Removes an existing delegate.
-        public void remove_AfterNormalSealBtnDown(_DXSPDFComSDKEpUDEvents_AfterNormalSealBtnDownEventHandler handler1) {
+        public void remove_AfterNormalSealBtnDown(_DXSPDFComSDKEpUDEvents_AfterNormalSealBtnDownEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -627,7 +627,7 @@ namespace XSPDFComSDKEpUDLib {
                     int eventIndex = 0;
                     for (; (eventIndex < eventCount); eventIndex = (eventIndex + 1)) {
                         _DXSPDFComSDKEpUDEvents_SinkHelper sinkHelper = ((_DXSPDFComSDKEpUDEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
-                        if (((sinkHelper.m_AfterNormalSealBtnDownDelegate != null) && sinkHelper.m_AfterNormalSealBtnDownDelegate.Equals(handler1))) {
+                        if (((sinkHelper.m_AfterNormalSealBtnDownDelegate != null) && sinkHelper.m_AfterNormalSealBtnDownDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(eventIndex);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((eventCount == 1)) {
@@ -646,7 +646,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Removes an existing delegate.
-        public void remove_AfterOpenFile(_DXSPDFComSDKEpUDEvents_AfterOpenFileEventHandler handler1) {
+        public void remove_AfterOpenFile(_DXSPDFComSDKEpUDEvents_AfterOpenFileEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -654,7 +654,7 @@ namespace XSPDFComSDKEpUDLib {
                     int eventIndex = 0;
                     for (; (eventIndex < eventCount); eventIndex = (eventIndex + 1)) {
                         _DXSPDFComSDKEpUDEvents_SinkHelper sinkHelper = ((_DXSPDFComSDKEpUDEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
-                        if (((sinkHelper.m_AfterOpenFileDelegate != null) && sinkHelper.m_AfterOpenFileDelegate.Equals(handler1))) {
+                        if (((sinkHelper.m_AfterOpenFileDelegate != null) && sinkHelper.m_AfterOpenFileDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(eventIndex);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((eventCount == 1)) {
@@ -673,7 +673,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Removes an existing delegate.
-        public void remove_AfterSignPDF(_DXSPDFComSDKEpUDEvents_AfterSignPDFEventHandler handler1) {
+        public void remove_AfterSignPDF(_DXSPDFComSDKEpUDEvents_AfterSignPDFEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -681,7 +681,7 @@ namespace XSPDFComSDKEpUDLib {
                     int eventIndex = 0;
                     for (; (eventIndex < eventCount); eventIndex = (eventIndex + 1)) {
                         _DXSPDFComSDKEpUDEvents_SinkHelper sinkHelper = ((_DXSPDFComSDKEpUDEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
-                        if (((sinkHelper.m_AfterSignPDFDelegate != null) && sinkHelper.m_AfterSignPDFDelegate.Equals(handler1))) {
+                        if (((sinkHelper.m_AfterSignPDFDelegate != null) && sinkHelper.m_AfterSignPDFDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(eventIndex);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((eventCount == 1)) {
@@ -700,7 +700,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Removes an existing delegate.
-        public void remove_AfterUpdateCommentInfo(_DXSPDFComSDKEpUDEvents_AfterUpdateCommentInfoEventHandler handler1) {
+        public void remove_AfterUpdateCommentInfo(_DXSPDFComSDKEpUDEvents_AfterUpdateCommentInfoEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -708,7 +708,7 @@ namespace XSPDFComSDKEpUDLib {
                     int eventIndex = 0;
                     for (; (eventIndex < eventCount); eventIndex = (eventIndex + 1)) {
                         _DXSPDFComSDKEpUDEvents_SinkHelper sinkHelper = ((_DXSPDFComSDKEpUDEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
-                        if (((sinkHelper.m_AfterUpdateCommentInfoDelegate != null) && sinkHelper.m_AfterUpdateCommentInfoDelegate.Equals(handler1))) {
+                        if (((sinkHelper.m_AfterUpdateCommentInfoDelegate != null) && sinkHelper.m_AfterUpdateCommentInfoDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(eventIndex);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((eventCount == 1)) {
@@ -727,7 +727,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Removes an existing delegate.
-        public void remove_AfterUploadFile(_DXSPDFComSDKEpUDEvents_AfterUploadFileEventHandler handler1) {
+        public void remove_AfterUploadFile(_DXSPDFComSDKEpUDEvents_AfterUploadFileEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -735,7 +735,7 @@ namespace XSPDFComSDKEpUDLib {
                     int eventIndex = 0;
                     for (; (eventIndex < eventCount); eventIndex = (eventIndex + 1)) {
                         _DXSPDFComSDKEpUDEvents_SinkHelper sinkHelper = ((_DXSPDFComSDKEpUDEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
-                        if (((sinkHelper.m_AfterUploadFileDelegate != null) && sinkHelper.m_AfterUploadFileDelegate.Equals(handler1))) {
+                        if (((sinkHelper.m_AfterUploadFileDelegate != null) && sinkHelper.m_AfterUploadFileDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(eventIndex);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((eventCount == 1)) {
@@ -754,7 +754,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Removes an existing delegate.
-        public void remove_Ep_AfterAddComment(_DXSPDFComSDKEpUDEvents_Ep_AfterAddCommentEventHandler handler1) {
+        public void remove_Ep_AfterAddComment(_DXSPDFComSDKEpUDEvents_Ep_AfterAddCommentEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -762,7 +762,7 @@ namespace XSPDFComSDKEpUDLib {
                     int eventIndex = 0;
                     for (; (eventIndex < eventCount); eventIndex = (eventIndex + 1)) {
                         _DXSPDFComSDKEpUDEvents_SinkHelper sinkHelper = ((_DXSPDFComSDKEpUDEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
-                        if (((sinkHelper.m_Ep_AfterAddCommentDelegate != null) && sinkHelper.m_Ep_AfterAddCommentDelegate.Equals(handler1))) {
+                        if (((sinkHelper.m_Ep_AfterAddCommentDelegate != null) && sinkHelper.m_Ep_AfterAddCommentDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(eventIndex);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((eventCount == 1)) {
@@ -781,7 +781,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Removes an existing delegate.
-        public void remove_Ep_AfterControlReady(_DXSPDFComSDKEpUDEvents_Ep_AfterControlReadyEventHandler handler1) {
+        public void remove_Ep_AfterControlReady(_DXSPDFComSDKEpUDEvents_Ep_AfterControlReadyEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -789,7 +789,7 @@ namespace XSPDFComSDKEpUDLib {
                     int eventIndex = 0;
                     for (; (eventIndex < eventCount); eventIndex = (eventIndex + 1)) {
                         _DXSPDFComSDKEpUDEvents_SinkHelper sinkHelper = ((_DXSPDFComSDKEpUDEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
-                        if (((sinkHelper.m_Ep_AfterControlReadyDelegate != null) && sinkHelper.m_Ep_AfterControlReadyDelegate.Equals(handler1))) {
+                        if (((sinkHelper.m_Ep_AfterControlReadyDelegate != null) && sinkHelper.m_Ep_AfterControlReadyDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(eventIndex);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((eventCount == 1)) {
@@ -808,7 +808,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Removes an existing delegate.
-        public void remove_Ep_AfterDelComment(_DXSPDFComSDKEpUDEvents_Ep_AfterDelCommentEventHandler handler1) {
+        public void remove_Ep_AfterDelComment(_DXSPDFComSDKEpUDEvents_Ep_AfterDelCommentEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -816,7 +816,7 @@ namespace XSPDFComSDKEpUDLib {
                     int eventIndex = 0;
                     for (; (eventIndex < eventCount); eventIndex = (eventIndex + 1)) {
                         _DXSPDFComSDKEpUDEvents_SinkHelper sinkHelper = ((_DXSPDFComSDKEpUDEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
-                        if (((sinkHelper.m_Ep_AfterDelCommentDelegate != null) && sinkHelper.m_Ep_AfterDelCommentDelegate.Equals(handler1))) {
+                        if (((sinkHelper.m_Ep_AfterDelCommentDelegate != null) && sinkHelper.m_Ep_AfterDelCommentDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(eventIndex);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((eventCount == 1)) {
@@ -835,7 +835,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Removes an existing delegate.
-        public void remove_Ep_AfterDelSignature(_DXSPDFComSDKEpUDEvents_Ep_AfterDelSignatureEventHandler handler1) {
+        public void remove_Ep_AfterDelSignature(_DXSPDFComSDKEpUDEvents_Ep_AfterDelSignatureEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -843,7 +843,7 @@ namespace XSPDFComSDKEpUDLib {
                     int eventIndex = 0;
                     for (; (eventIndex < eventCount); eventIndex = (eventIndex + 1)) {
                         _DXSPDFComSDKEpUDEvents_SinkHelper sinkHelper = ((_DXSPDFComSDKEpUDEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
-                        if (((sinkHelper.m_Ep_AfterDelSignatureDelegate != null) && sinkHelper.m_Ep_AfterDelSignatureDelegate.Equals(handler1))) {
+                        if (((sinkHelper.m_Ep_AfterDelSignatureDelegate != null) && sinkHelper.m_Ep_AfterDelSignatureDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(eventIndex);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((eventCount == 1)) {
@@ -862,7 +862,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Removes an existing delegate.
-        public void remove_Ep_AfterSignPDF(_DXSPDFComSDKEpUDEvents_Ep_AfterSignPDFEventHandler handler1) {
+        public void remove_Ep_AfterSignPDF(_DXSPDFComSDKEpUDEvents_Ep_AfterSignPDFEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -870,7 +870,7 @@ namespace XSPDFComSDKEpUDLib {
                     int eventIndex = 0;
                     for (; (eventIndex < eventCount); eventIndex = (eventIndex + 1)) {
                         _DXSPDFComSDKEpUDEvents_SinkHelper sinkHelper = ((_DXSPDFComSDKEpUDEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
-                        if (((sinkHelper.m_Ep_AfterSignPDFDelegate != null) && sinkHelper.m_Ep_AfterSignPDFDelegate.Equals(handler1))) {
+                        if (((sinkHelper.m_Ep_AfterSignPDFDelegate != null) && sinkHelper.m_Ep_AfterSignPDFDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(eventIndex);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((eventCount == 1)) {
@@ -889,7 +889,7 @@ namespace XSPDFComSDKEpUDLib {
         }
         
         // Removes an existing delegate.
-        public void remove_Ep_AfterUpload(_DXSPDFComSDKEpUDEvents_Ep_AfterUploadEventHandler handler1) {
+        public void remove_Ep_AfterUpload(_DXSPDFComSDKEpUDEvents_Ep_AfterUploadEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -901,7 +901,7 @@ namespace XSPDFComSDKEpUDLib {
                         // checks: skip helpers whose delegate for this event is null, then compare
                         // by Equals.
                         if ((sinkHelper.m_Ep_AfterUploadDelegate != null)) {
-                            if ((sinkHelper.m_Ep_AfterUploadDelegate.Equals(handler1) == true)) {
+                            if ((sinkHelper.m_Ep_AfterUploadDelegate.Equals(handler) == true)) {
                                 this.m_aEventSinkHelpers.RemoveAt(eventIndex);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // As in the other removes, the count was read before RemoveAt, so

@@ -31,9 +31,9 @@ namespace XSPDFComSDKEpUDLib {
         internal _DXSPDFComSDKEpUDEvents_SinkHelper() {
         }
 
-        public void AfterAddComment(ref string textRef1) {
+        public void AfterAddComment(ref string bstrVal) {
             if (m_AfterAddCommentDelegate != null) {
-                m_AfterAddCommentDelegate(ref textRef1);
+                m_AfterAddCommentDelegate(ref bstrVal);
             }
         }
 
@@ -55,9 +55,9 @@ namespace XSPDFComSDKEpUDLib {
             }
         }
 
-        public void AfterDeleteComment(ref string textRef1) {
+        public void AfterDeleteComment(ref string bstrComment) {
             if (m_AfterDeleteCommentDelegate != null) {
-                m_AfterDeleteCommentDelegate(ref textRef1);
+                m_AfterDeleteCommentDelegate(ref bstrComment);
             }
         }
 
@@ -85,9 +85,9 @@ namespace XSPDFComSDKEpUDLib {
             }
         }
 
-        public void AfterUpdateCommentInfo(ref string textRef1) {
+        public void AfterUpdateCommentInfo(ref string bstrRes) {
             if (m_AfterUpdateCommentInfoDelegate != null) {
-                m_AfterUpdateCommentInfoDelegate(ref textRef1);
+                m_AfterUpdateCommentInfoDelegate(ref bstrRes);
             }
         }
 
@@ -97,9 +97,9 @@ namespace XSPDFComSDKEpUDLib {
             }
         }
 
-        public void Ep_AfterAddComment(string text1) {
+        public void Ep_AfterAddComment(string bstrVal) {
             if (m_Ep_AfterAddCommentDelegate != null) {
-                m_Ep_AfterAddCommentDelegate(text1);
+                m_Ep_AfterAddCommentDelegate(bstrVal);
             }
         }
 
@@ -109,9 +109,9 @@ namespace XSPDFComSDKEpUDLib {
             }
         }
 
-        public void Ep_AfterDelComment(string text1) {
+        public void Ep_AfterDelComment(string bstrVal) {
             if (m_Ep_AfterDelCommentDelegate != null) {
-                m_Ep_AfterDelCommentDelegate(text1);
+                m_Ep_AfterDelCommentDelegate(bstrVal);
             }
         }
 
