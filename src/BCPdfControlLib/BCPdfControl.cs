@@ -26,11 +26,11 @@ namespace BCPdfControlLib {
         private __BCPdfControl_AfterSignEventHandler jn;
 
         /// <summary>
-        /// The explicit cast throws InvalidCastException when obj1 does not implement
-        /// IConnectionPointContainer. A null obj1 is stored as null without error.
+        /// The explicit cast throws InvalidCastException when connectionPointContainer does not implement
+        /// IConnectionPointContainer. A null connectionPointContainer is stored as null without error.
         /// </summary>
-        public __BCPdfControl_EventProvider(object obj1) {
-            m_ConnectionPointContainer = ((IConnectionPointContainer)(obj1));
+        public __BCPdfControl_EventProvider(object connectionPointContainer) {
+            m_ConnectionPointContainer = ((IConnectionPointContainer)(connectionPointContainer));
         }
 
         /// <summary>
@@ -40,31 +40,31 @@ namespace BCPdfControlLib {
         /// </summary>
         public event __BCPdfControl_AfterSignEventHandler AfterSign {
             add {
-                __BCPdfControl_AfterSignEventHandler handler;
-                __BCPdfControl_AfterSignEventHandler handler2;
-                handler = jn;
+                __BCPdfControl_AfterSignEventHandler current;
+                __BCPdfControl_AfterSignEventHandler previous;
+                current = jn;
                 do {
-                    handler2 = handler;
-                    __BCPdfControl_AfterSignEventHandler handler3 = ((__BCPdfControl_AfterSignEventHandler)(Delegate.Combine(handler2, value)));
+                    previous = current;
+                    __BCPdfControl_AfterSignEventHandler updated = ((__BCPdfControl_AfterSignEventHandler)(Delegate.Combine(previous, value)));
                     // The loop test compares object references because delegate equality compares
                     // invocation lists. That could match an equal but different instance stored by
                     // another thread, and the loop would exit without storing.
-                    handler = Interlocked.CompareExchange(ref this.jn, handler3, handler2);
+                    current = Interlocked.CompareExchange(ref this.jn, updated, previous);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)previous));
             }
             remove {
-                __BCPdfControl_AfterSignEventHandler handler;
-                __BCPdfControl_AfterSignEventHandler handler2;
-                handler = jn;
+                __BCPdfControl_AfterSignEventHandler current;
+                __BCPdfControl_AfterSignEventHandler previous;
+                current = jn;
                 do {
-                    handler2 = handler;
+                    previous = current;
                     // Removing a handler that is not in the list leaves jn unchanged. Removing the
                     // last one sets jn to null.
-                    __BCPdfControl_AfterSignEventHandler handler3 = ((__BCPdfControl_AfterSignEventHandler)(Delegate.Remove(handler2, value)));
-                    handler = Interlocked.CompareExchange(ref this.jn, handler3, handler2);
+                    __BCPdfControl_AfterSignEventHandler updated = ((__BCPdfControl_AfterSignEventHandler)(Delegate.Remove(previous, value)));
+                    current = Interlocked.CompareExchange(ref this.jn, updated, previous);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)previous));
             }
         }
 
@@ -73,26 +73,26 @@ namespace BCPdfControlLib {
         /// </summary>
         public event __BCPdfControl_AfterDeleteEventHandler AfterDelete {
             add {
-                __BCPdfControl_AfterDeleteEventHandler handler;
-                __BCPdfControl_AfterDeleteEventHandler handler2;
-                handler = jm;
+                __BCPdfControl_AfterDeleteEventHandler current;
+                __BCPdfControl_AfterDeleteEventHandler previous;
+                current = jm;
                 do {
-                    handler2 = handler;
-                    __BCPdfControl_AfterDeleteEventHandler handler3 = ((__BCPdfControl_AfterDeleteEventHandler)(Delegate.Combine(handler2, value)));
-                    handler = Interlocked.CompareExchange(ref this.jm, handler3, handler2);
+                    previous = current;
+                    __BCPdfControl_AfterDeleteEventHandler updated = ((__BCPdfControl_AfterDeleteEventHandler)(Delegate.Combine(previous, value)));
+                    current = Interlocked.CompareExchange(ref this.jm, updated, previous);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)previous));
             }
             remove {
-                __BCPdfControl_AfterDeleteEventHandler handler;
-                __BCPdfControl_AfterDeleteEventHandler handler2;
-                handler = jm;
+                __BCPdfControl_AfterDeleteEventHandler current;
+                __BCPdfControl_AfterDeleteEventHandler previous;
+                current = jm;
                 do {
-                    handler2 = handler;
-                    __BCPdfControl_AfterDeleteEventHandler handler3 = ((__BCPdfControl_AfterDeleteEventHandler)(Delegate.Remove(handler2, value)));
-                    handler = Interlocked.CompareExchange(ref this.jm, handler3, handler2);
+                    previous = current;
+                    __BCPdfControl_AfterDeleteEventHandler updated = ((__BCPdfControl_AfterDeleteEventHandler)(Delegate.Remove(previous, value)));
+                    current = Interlocked.CompareExchange(ref this.jm, updated, previous);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)previous));
             }
         }
 
