@@ -21,76 +21,78 @@ namespace BCPdfControlLib {
         
         private IConnectionPointContainer m_ConnectionPointContainer;
         
-        private __BCPdfControl_AfterDeleteEventHandler jm;
+        private __BCPdfControl_AfterDeleteEventHandler afterDeleteHandler;
         
-        private __BCPdfControl_AfterSignEventHandler jn;
+        private __BCPdfControl_AfterSignEventHandler afterSignHandler;
 
         /// <summary>
-        /// The explicit cast throws InvalidCastException when connectionPointContainer does not implement
-        /// IConnectionPointContainer. A null connectionPointContainer is stored as null without error.
+        /// The explicit cast throws InvalidCastException when connectionPointContainer does not
+        /// implement IConnectionPointContainer. A null connectionPointContainer is stored as null
+        /// without error.
         /// </summary>
         public __BCPdfControl_EventProvider(object connectionPointContainer) {
             m_ConnectionPointContainer = ((IConnectionPointContainer)(connectionPointContainer));
         }
 
         /// <summary>
-        /// Lock-free add. It reads jn, builds the combined delegate, and stores it only if jn still
-        /// holds the value it read; otherwise it retries with the newer value. This way concurrent
-        /// adds and removes never drop a handler. Adding null leaves the list unchanged.
+        /// Lock-free add. It reads afterSignHandler, builds the combined delegate, and stores it only
+        /// if afterSignHandler still holds the value it read; otherwise it retries with the newer
+        /// value. This way concurrent adds and removes never drop a handler. Adding null leaves the
+        /// list unchanged.
         /// </summary>
         public event __BCPdfControl_AfterSignEventHandler AfterSign {
             add {
                 __BCPdfControl_AfterSignEventHandler current;
                 __BCPdfControl_AfterSignEventHandler previous;
-                current = jn;
+                current = afterSignHandler;
                 do {
                     previous = current;
                     __BCPdfControl_AfterSignEventHandler updated = ((__BCPdfControl_AfterSignEventHandler)(Delegate.Combine(previous, value)));
                     // The loop test compares object references because delegate equality compares
                     // invocation lists. That could match an equal but different instance stored by
                     // another thread, and the loop would exit without storing.
-                    current = Interlocked.CompareExchange(ref this.jn, updated, previous);
+                    current = Interlocked.CompareExchange(ref this.afterSignHandler, updated, previous);
                 }
                 while (((object)current != (object)previous));
             }
             remove {
                 __BCPdfControl_AfterSignEventHandler current;
                 __BCPdfControl_AfterSignEventHandler previous;
-                current = jn;
+                current = afterSignHandler;
                 do {
                     previous = current;
-                    // Removing a handler that is not in the list leaves jn unchanged. Removing the
-                    // last one sets jn to null.
+                    // Removing a handler that is not in the list leaves afterSignHandler unchanged.
+                    // Removing the last one sets afterSignHandler to null.
                     __BCPdfControl_AfterSignEventHandler updated = ((__BCPdfControl_AfterSignEventHandler)(Delegate.Remove(previous, value)));
-                    current = Interlocked.CompareExchange(ref this.jn, updated, previous);
+                    current = Interlocked.CompareExchange(ref this.afterSignHandler, updated, previous);
                 }
                 while (((object)current != (object)previous));
             }
         }
 
         /// <summary>
-        /// Uses the same retry pattern as AfterSign, applied to jm.
+        /// Uses the same retry pattern as AfterSign, applied to afterDeleteHandler.
         /// </summary>
         public event __BCPdfControl_AfterDeleteEventHandler AfterDelete {
             add {
                 __BCPdfControl_AfterDeleteEventHandler current;
                 __BCPdfControl_AfterDeleteEventHandler previous;
-                current = jm;
+                current = afterDeleteHandler;
                 do {
                     previous = current;
                     __BCPdfControl_AfterDeleteEventHandler updated = ((__BCPdfControl_AfterDeleteEventHandler)(Delegate.Combine(previous, value)));
-                    current = Interlocked.CompareExchange(ref this.jm, updated, previous);
+                    current = Interlocked.CompareExchange(ref this.afterDeleteHandler, updated, previous);
                 }
                 while (((object)current != (object)previous));
             }
             remove {
                 __BCPdfControl_AfterDeleteEventHandler current;
                 __BCPdfControl_AfterDeleteEventHandler previous;
-                current = jm;
+                current = afterDeleteHandler;
                 do {
                     previous = current;
                     __BCPdfControl_AfterDeleteEventHandler updated = ((__BCPdfControl_AfterDeleteEventHandler)(Delegate.Remove(previous, value)));
-                    current = Interlocked.CompareExchange(ref this.jm, updated, previous);
+                    current = Interlocked.CompareExchange(ref this.afterDeleteHandler, updated, previous);
                 }
                 while (((object)current != (object)previous));
             }

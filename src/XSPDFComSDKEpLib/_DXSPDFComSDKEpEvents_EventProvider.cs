@@ -37,7 +37,8 @@ namespace XSPDFComSDKEpLib {
 
 		/// <summary>
 		/// The cast throws InvalidCastException if connectionPointContainer does not implement
-		/// IConnectionPointContainer. A null connectionPointContainer passes the cast and is stored as null.
+		/// IConnectionPointContainer. A null connectionPointContainer passes the cast and is stored
+		/// as null.
 		/// </summary>
 		public _DXSPDFComSDKEpEvents_EventProvider(object connectionPointContainer) {
 			this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
