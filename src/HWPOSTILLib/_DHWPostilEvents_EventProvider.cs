@@ -58,12 +58,12 @@ namespace HWPOSTILLib
 		/// Stores the source object as a connection point container. It does no COM work, so
 		/// building the provider never advises and never throws a COM error.
 		/// </summary>
-		public _DHWPostilEvents_EventProvider(object obj1)
+		public _DHWPostilEvents_EventProvider(object connectionPointContainer)
         {
-            // The cast throws InvalidCastException if obj1 does not implement
-            // IConnectionPointContainer. A null obj1 passes the cast and is stored as null, and
+            // The cast throws InvalidCastException if connectionPointContainer does not implement
+            // IConnectionPointContainer. A null connectionPointContainer passes the cast and is stored as null, and
             // Init would then fail with NullReferenceException.
-            this.m_ConnectionPointContainer = (IConnectionPointContainer)obj1;
+            this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
         }
 
 		/// <summary>

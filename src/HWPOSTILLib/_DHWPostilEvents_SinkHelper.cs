@@ -81,12 +81,12 @@ namespace HWPOSTILLib {
         /// Names and signatures must match those declared by _DHWPostilEvents, since this class
         /// implements that interface.
         /// </summary>
-        public void NotifyMenuMsg(int num1, ref int numRef1) {
+        public void NotifyMenuMsg(int lCmd, ref int plContinue) {
             if ((m_NotifyMenuMsgDelegate != null)) {
-                // The caller sees numRef1 as the handlers leave it, and unchanged when no handler
+                // The caller sees plContinue as the handlers leave it, and unchanged when no handler
                 // is set. With a multicast delegate, each handler sees the value the previous one
                 // wrote, and the last write wins.
-                m_NotifyMenuMsgDelegate(num1, ref numRef1);
+                m_NotifyMenuMsgDelegate(lCmd, ref plContinue);
             }
         }
         
@@ -94,42 +94,42 @@ namespace HWPOSTILLib {
         /// Unlike NotifyMenuMsg, there is no ref argument here, so handlers cannot pass a value
         /// back.
         /// </summary>
-        public void JSNotifyMenuMsg(int num1) {
+        public void JSNotifyMenuMsg(int lCmd) {
             if ((m_JSNotifyMenuMsgDelegate != null)) {
-                m_JSNotifyMenuMsgDelegate(num1);
+                m_JSNotifyMenuMsgDelegate(lCmd);
             }
         }
         
-        public void NotifyClick(string text1) {
+        public void NotifyClick(string pcName) {
             if ((m_NotifyClickDelegate != null)) {
-                m_NotifyClickDelegate(text1);
+                m_NotifyClickDelegate(pcName);
             }
         }
         
-        public void NotifyReset(string text1) {
+        public void NotifyReset(string pcName) {
             if ((m_NotifyResetDelegate != null)) {
-                m_NotifyResetDelegate(text1);
+                m_NotifyResetDelegate(pcName);
             }
         }
         
-        public void NotifySumbit(string text1) {
+        public void NotifySumbit(string pcName) {
             if ((m_NotifySumbitDelegate != null)) {
-                m_NotifySumbitDelegate(text1);
+                m_NotifySumbitDelegate(pcName);
             }
         }
         
-        public void NotifyBeforeAction(int num1, int num2, string text1, string text2, 
-                                       ref int numRef1) {
+        public void NotifyBeforeAction(int lActionType, int lType, string strName, string strValue, 
+                                       ref int plContinue) {
             if ((m_NotifyBeforeActionDelegate != null)) {
-                // Follows the same write-back rule as NotifyMenuMsg: numRef1 comes back as the
+                // Follows the same write-back rule as NotifyMenuMsg: plContinue comes back as the
                 // handlers leave it.
-                m_NotifyBeforeActionDelegate(num1, num2, text1, text2, ref numRef1);
+                m_NotifyBeforeActionDelegate(lActionType, lType, strName, strValue, ref plContinue);
             }
         }
         
-        public void NotifyAfterAction(int num1, int num2, string text1, string text2) {
+        public void NotifyAfterAction(int lActionType, int lType, string strName, string strValue) {
             if ((m_NotifyAfterActionDelegate != null)) {
-                m_NotifyAfterActionDelegate(num1, num2, text1, text2);
+                m_NotifyAfterActionDelegate(lActionType, lType, strName, strValue);
             }
         }
         
@@ -160,9 +160,9 @@ namespace HWPOSTILLib {
             }
         }
         
-        public void NotifyLineAction(int num1, int num2, int num3) {
+        public void NotifyLineAction(int lPage, int lStartPos, int lEndPos) {
             if ((m_NotifyLineActionDelegate != null)) {
-                m_NotifyLineActionDelegate(num1, num2, num3);
+                m_NotifyLineActionDelegate(lPage, lStartPos, lEndPos);
             }
         }
         
@@ -172,9 +172,9 @@ namespace HWPOSTILLib {
             }
         }
         
-        public void NotifyChangeValue(string text1, string text2) {
+        public void NotifyChangeValue(string pcName, string pcNewValue) {
             if ((m_NotifyChangeValueDelegate != null)) {
-                m_NotifyChangeValueDelegate(text1, text2);
+                m_NotifyChangeValueDelegate(pcName, pcNewValue);
             }
         }
         
@@ -196,9 +196,9 @@ namespace HWPOSTILLib {
             }
         }
         
-        public void NotifyPosChange(string text1) {
+        public void NotifyPosChange(string pcNoteName) {
             if ((m_NotifyPosChangeDelegate != null)) {
-                m_NotifyPosChangeDelegate(text1);
+                m_NotifyPosChangeDelegate(pcNoteName);
             }
         }
         
@@ -206,27 +206,27 @@ namespace HWPOSTILLib {
         /// Unlike NotifyBeforeAction, this variant has no ref argument, so nothing is returned to
         /// the caller.
         /// </summary>
-        public void JSNotifyBeforeAction(int num1, int num2, string text1, string text2) {
+        public void JSNotifyBeforeAction(int lActionType, int lType, string strName, string strValue) {
             if ((m_JSNotifyBeforeActionDelegate != null)) {
-                m_JSNotifyBeforeActionDelegate(num1, num2, text1, text2);
+                m_JSNotifyBeforeActionDelegate(lActionType, lType, strName, strValue);
             }
         }
         
-        public void NotifyDocumentEvent(string text1) {
+        public void NotifyDocumentEvent(string strName) {
             if ((m_NotifyDocumentEventDelegate != null)) {
-                m_NotifyDocumentEventDelegate(text1);
+                m_NotifyDocumentEventDelegate(strName);
             }
         }
         
-        public void NotifySelect(string text1, int num1) {
+        public void NotifySelect(string pcName, int lNoteType) {
             if ((m_NotifySelectDelegate != null)) {
-                m_NotifySelectDelegate(text1, num1);
+                m_NotifySelectDelegate(pcName, lNoteType);
             }
         }
         
-        public void NotifyDocOpened(int num1) {
+        public void NotifyDocOpened(int lOpenResult) {
             if ((m_NotifyDocOpenedDelegate != null)) {
-                m_NotifyDocOpenedDelegate(num1);
+                m_NotifyDocOpenedDelegate(lOpenResult);
             }
         }
     }
