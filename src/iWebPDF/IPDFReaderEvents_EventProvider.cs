@@ -18,12 +18,12 @@ namespace iWebPDF
         private IConnectionPoint m_ConnectionPoint;
         private IConnectionPointContainer m_ConnectionPointContainer;
 
-        public IPDFReaderEvents_EventProvider(Object obj1)
+        public IPDFReaderEvents_EventProvider(Object connectionPointContainer)
         {
             // The cast throws InvalidCastException at construction if the object is not a
             // connection point container. No connection point is looked up yet; that waits until
             // the first handler is added.
-            m_ConnectionPointContainer = (IConnectionPointContainer)obj1;
+            m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
         }
 
         #region IDisposable 成员

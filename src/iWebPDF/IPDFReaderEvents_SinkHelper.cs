@@ -61,7 +61,7 @@ namespace iWebPDF
 		/// Every handler here does nothing when its delegate is null, so the control can raise any
 		/// event whether or not it has a subscriber.
 		/// </summary>
-		public void OnAddSignature(int num1)
+		public void OnAddSignature(int Index)
 		{
 			if (object.Equals(this.m_OnAddSignatureDelegate, null))
 			{
@@ -69,7 +69,7 @@ namespace iWebPDF
 			}
 			// An exception thrown by the delegate goes back across the COM call to the control
 			// that raised the event.
-			this.m_OnAddSignatureDelegate(num1);
+			this.m_OnAddSignatureDelegate(Index);
 		}
 
 		public void OnClose()
@@ -90,13 +90,13 @@ namespace iWebPDF
 			this.m_OnCreateDelegate();
 		}
 
-		public void OnDelSignature(int num1)
+		public void OnDelSignature(int Index)
 		{
 			if (object.Equals(this.m_OnDelSignatureDelegate, null))
 			{
 				return;
 			}
-			this.m_OnDelSignatureDelegate(num1);
+			this.m_OnDelSignatureDelegate(Index);
 		}
 
 		public void OnDestroy()
@@ -108,34 +108,34 @@ namespace iWebPDF
 			this.m_OnDestroyDelegate();
 		}
 
-		public void OnKeyPress(int num1, int num2)
+		public void OnKeyPress(int Key, int ShiftState)
 		{
 			if (object.Equals(this.m_OnKeyPressDelegate, null))
 			{
 				return;
 			}
-			this.m_OnKeyPressDelegate(num1, num2);
+			this.m_OnKeyPressDelegate(Key, ShiftState);
 		}
 
 		/// <summary>
 		/// The int and the string go on to the delegate unchanged, and the string may be null.
 		/// </summary>
-		public void OnMenuClick(int num1, string text1)
+		public void OnMenuClick(int Index, string Caption)
 		{
 			if (object.Equals(this.m_OnMenuClickDelegate, null))
 			{
 				return;
 			}
-			this.m_OnMenuClickDelegate(num1, text1);
+			this.m_OnMenuClickDelegate(Index, Caption);
 		}
 
-		public void OnModSignature(int num1, bool flag1)
+		public void OnModSignature(int Index, bool Effect)
 		{
 			if (object.Equals(this.m_OnModSignatureDelegate, null))
 			{
 				return;
 			}
-			this.m_OnModSignatureDelegate(num1, flag1);
+			this.m_OnModSignatureDelegate(Index, Effect);
 		}
 
 		public void OnOpen()
@@ -147,13 +147,13 @@ namespace iWebPDF
 			this.m_OnOpenDelegate();
 		}
 
-		public void OnPageNoChange(int num1)
+		public void OnPageNoChange(int PageNo)
 		{
 			if (object.Equals(this.m_OnPageNoChangeDelegate, null))
 			{
 				return;
 			}
-			this.m_OnPageNoChangeDelegate(num1);
+			this.m_OnPageNoChangeDelegate(PageNo);
 		}
 
 		public void OnPostilCancel()
@@ -183,22 +183,22 @@ namespace iWebPDF
 			this.m_OnSnapShotDelegate();
 		}
 
-		public void OnStatus(string text1)
+		public void OnStatus(string Status)
 		{
 			if (object.Equals(this.m_OnStatusDelegate, null))
 			{
 				return;
 			}
-			this.m_OnStatusDelegate(text1);
+			this.m_OnStatusDelegate(Status);
 		}
 
-		public void OnToolsClick(int num1, string text1)
+		public void OnToolsClick(int Index, string Caption)
 		{
 			if (object.Equals(this.m_OnToolsClickDelegate, null))
 			{
 				return;
 			}
-			this.m_OnToolsClickDelegate(num1, text1);
+			this.m_OnToolsClickDelegate(Index, Caption);
 		}
 
 		public void OnWebOpenAfter()
