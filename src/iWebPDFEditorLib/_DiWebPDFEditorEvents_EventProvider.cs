@@ -15,9 +15,9 @@ namespace iWebPDFEditorLib
 
         public event _DiWebPDFEditorEvents_SignFinishEventHandler SignFinish;
 
-        public _DiWebPDFEditorEvents_EventProvider(object obj1)
+        public _DiWebPDFEditorEvents_EventProvider(object connectionPointContainer)
         {
-            this.m_ConnectionPointContainer = (IConnectionPointContainer)obj1;
+            this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
         }
 
         public void Dispose()
