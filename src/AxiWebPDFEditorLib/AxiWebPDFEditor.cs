@@ -52,40 +52,40 @@ namespace AxiWebPDFEditorLib
                 // Lock-free add. Read a snapshot, build a new combined delegate, and swap it in
                 // only if nothing changed meanwhile. Delegates are immutable, so the snapshot
                 // never changes under us.
-                _DiWebPDFEditorEvents_DeleteSignFinishEventHandler previous = this.deleteSignFinishHandler;
-                _DiWebPDFEditorEvents_DeleteSignFinishEventHandler handler2;
+                _DiWebPDFEditorEvents_DeleteSignFinishEventHandler current = this.deleteSignFinishHandler;
+                _DiWebPDFEditorEvents_DeleteSignFinishEventHandler previous;
                 do
                 {
                     // Keep the snapshot that the exchange compares against. Delegate.Combine with
                     // a null snapshot returns just the new handler, so the first subscription
                     // needs no special case.
-                    handler2 = previous;
-                    _DiWebPDFEditorEvents_DeleteSignFinishEventHandler handler3 = (_DiWebPDFEditorEvents_DeleteSignFinishEventHandler) Delegate.Combine((Delegate) handler2, (Delegate) value);
+                    previous = current;
+                    _DiWebPDFEditorEvents_DeleteSignFinishEventHandler updated = (_DiWebPDFEditorEvents_DeleteSignFinishEventHandler) Delegate.Combine((Delegate) previous, (Delegate) value);
                     // Publishes the combined list only if the field still holds the snapshot taken
                     // in this pass. If another thread changed it in between, the exchange returns
                     // that newer list and the loop retries against it, so no concurrent
                     // subscription is lost.
-                    previous = Interlocked.CompareExchange<_DiWebPDFEditorEvents_DeleteSignFinishEventHandler>(ref this.deleteSignFinishHandler, handler3, handler2);
+                    current = Interlocked.CompareExchange<_DiWebPDFEditorEvents_DeleteSignFinishEventHandler>(ref this.deleteSignFinishHandler, updated, previous);
                 }
-                while ((object) previous != (object) handler2);
+                while ((object) current != (object) previous);
             }
             remove
             {
                 // Lock-free remove, using the same compare-and-swap loop as add. Removing a
                 // handler that was never added leaves the list unchanged, and the exchange still
                 // succeeds.
-                _DiWebPDFEditorEvents_DeleteSignFinishEventHandler previous = this.deleteSignFinishHandler;
-                _DiWebPDFEditorEvents_DeleteSignFinishEventHandler handler2;
+                _DiWebPDFEditorEvents_DeleteSignFinishEventHandler current = this.deleteSignFinishHandler;
+                _DiWebPDFEditorEvents_DeleteSignFinishEventHandler previous;
                 do
                 {
-                    handler2 = previous;
+                    previous = current;
                     // Delegate.Remove drops the last matching occurrence only. A handler added
                     // twice needs two removals, and removing the last handler leaves the field
                     // null.
-                    _DiWebPDFEditorEvents_DeleteSignFinishEventHandler handler3 = (_DiWebPDFEditorEvents_DeleteSignFinishEventHandler) Delegate.Remove(handler2, value);
-                    previous = Interlocked.CompareExchange<_DiWebPDFEditorEvents_DeleteSignFinishEventHandler>(ref this.deleteSignFinishHandler, handler3, handler2);
+                    _DiWebPDFEditorEvents_DeleteSignFinishEventHandler updated = (_DiWebPDFEditorEvents_DeleteSignFinishEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DiWebPDFEditorEvents_DeleteSignFinishEventHandler>(ref this.deleteSignFinishHandler, updated, previous);
                 }
-                while ((object) previous != (object) handler2);
+                while ((object) current != (object) previous);
             }
         }
 
@@ -98,35 +98,35 @@ namespace AxiWebPDFEditorLib
             {
                 // Same lock-free compare-and-swap add as DeleteSignFinish, but for the SignFinish
                 // list. Changes to one event's accessors should be mirrored in the other.
-                _DiWebPDFEditorEvents_SignFinishEventHandler previous = this.signFinishHandler;
-                _DiWebPDFEditorEvents_SignFinishEventHandler handler2;
+                _DiWebPDFEditorEvents_SignFinishEventHandler current = this.signFinishHandler;
+                _DiWebPDFEditorEvents_SignFinishEventHandler previous;
                 do
                 {
-                    handler2 = previous;
+                    previous = current;
                     // Combining onto a null snapshot yields the handler alone, so the first
                     // subscriber starts the list.
-                    _DiWebPDFEditorEvents_SignFinishEventHandler handler3 = (_DiWebPDFEditorEvents_SignFinishEventHandler) Delegate.Combine((Delegate) handler2, (Delegate) value);
+                    _DiWebPDFEditorEvents_SignFinishEventHandler updated = (_DiWebPDFEditorEvents_SignFinishEventHandler) Delegate.Combine((Delegate) previous, (Delegate) value);
                     // Succeeds only if signFinishHandler still equals the snapshot. Otherwise the
                     // returned value becomes the next snapshot and the loop runs again.
-                    previous = Interlocked.CompareExchange<_DiWebPDFEditorEvents_SignFinishEventHandler>(ref this.signFinishHandler, handler3, handler2);
+                    current = Interlocked.CompareExchange<_DiWebPDFEditorEvents_SignFinishEventHandler>(ref this.signFinishHandler, updated, previous);
                 }
-                while ((object) previous != (object) handler2);
+                while ((object) current != (object) previous);
             }
             remove
             {
                 // Lock-free remove for SignFinish. Unknown handlers leave the list as it was, and
                 // removing the last one sets the field to null.
-                _DiWebPDFEditorEvents_SignFinishEventHandler previous = this.signFinishHandler;
-                _DiWebPDFEditorEvents_SignFinishEventHandler handler2;
+                _DiWebPDFEditorEvents_SignFinishEventHandler current = this.signFinishHandler;
+                _DiWebPDFEditorEvents_SignFinishEventHandler previous;
                 do
                 {
-                    handler2 = previous;
+                    previous = current;
                     // Removes only the last occurrence of the handler, matching the usual event
                     // semantics.
-                    _DiWebPDFEditorEvents_SignFinishEventHandler handler3 = (_DiWebPDFEditorEvents_SignFinishEventHandler) Delegate.Remove(handler2, value);
-                    previous = Interlocked.CompareExchange<_DiWebPDFEditorEvents_SignFinishEventHandler>(ref this.signFinishHandler, handler3, handler2);
+                    _DiWebPDFEditorEvents_SignFinishEventHandler updated = (_DiWebPDFEditorEvents_SignFinishEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DiWebPDFEditorEvents_SignFinishEventHandler>(ref this.signFinishHandler, updated, previous);
                 }
-                while ((object) previous != (object) handler2);
+                while ((object) current != (object) previous);
             }
         }
 
