@@ -275,9 +275,9 @@ namespace PlugInLib
 		/// The argument must implement IConnectionPointContainer, or construction throws
 		/// InvalidCastException.
 		/// </summary>
-		public IPDFEvents_EventProvider(object obj1)
+		public IPDFEvents_EventProvider(object connectionPointContainer)
 		{
-			this.m_ConnectionPointContainer = (IConnectionPointContainer)obj1;
+			this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
 		}
 
 		/// <summary>
@@ -295,12 +295,12 @@ namespace PlugInLib
 		/// </summary>
 		public void Finalize()
 		{
-			bool flag = false;
+			bool lockTaken = false;
 			try
 			{
-				// The ref flag records whether the lock was actually taken, so finally releases it
+				// The ref lockTaken records whether the lock was actually taken, so finally releases it
 				// only in that case.
-				Monitor.Enter(this, ref flag);
+				Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint != null)
 				{
 					// Only the helpers in the list when teardown starts are unadvised.
@@ -327,7 +327,7 @@ namespace PlugInLib
 			}
 			finally
 			{
-				if (flag)
+				if (lockTaken)
 				{
 					Monitor.Exit(this);
 				}
