@@ -155,9 +155,9 @@ namespace pdfInterfaceLib
 		/// The object must be the control's IConnectionPointContainer, or the cast throws. The
 		/// container's lifetime is left to the caller.
 		/// </summary>
-		public _DpdfInterfaceEvents_EventProvider(object obj1)
+		public _DpdfInterfaceEvents_EventProvider(object connectionPointContainer)
 		{
-			this.m_ConnectionPointContainer = (IConnectionPointContainer)obj1;
+			this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
 		}
 
 		public void Dispose()
