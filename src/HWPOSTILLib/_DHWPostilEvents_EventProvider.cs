@@ -61,8 +61,8 @@ namespace HWPOSTILLib
 		public _DHWPostilEvents_EventProvider(object connectionPointContainer)
         {
             // The cast throws InvalidCastException if connectionPointContainer does not implement
-            // IConnectionPointContainer. A null connectionPointContainer passes the cast and is stored as null, and
-            // Init would then fail with NullReferenceException.
+            // IConnectionPointContainer. A null connectionPointContainer passes the cast and is stored
+            // as null, and Init would then fail with NullReferenceException.
             this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
         }
 

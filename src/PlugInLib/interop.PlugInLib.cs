@@ -298,7 +298,7 @@ namespace PlugInLib
 			bool lockTaken = false;
 			try
 			{
-				// The ref lockTaken records whether the lock was actually taken, so finally releases it
+				// lockTaken records whether the lock was actually taken, so finally releases it
 				// only in that case.
 				Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint != null)
