@@ -78,8 +78,8 @@ namespace ExpressViewerDll {
 
         public event IAdViewerEvents_OnUpdateUiItemEventHandler OnUpdateUiItem;
 
-        public IAdViewerEvents_EventProvider(object obj1) {
-            this.m_ConnectionPointContainer = (IConnectionPointContainer)obj1;
+        public IAdViewerEvents_EventProvider(object connectionPointContainer) {
+            this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
         }
 
         public void Dispose() {

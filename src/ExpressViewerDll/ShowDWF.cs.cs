@@ -92,275 +92,275 @@ namespace ExpressViewerDll
 		{
 		}
 
-		public void OnBeginDraw(int num1, object obj1)
+		public void OnBeginDraw(int nReason, object pRect)
 		{
 			if (m_OnBeginDrawDelegate != null)
 			{
-				m_OnBeginDrawDelegate(num1, obj1);
+				m_OnBeginDrawDelegate(nReason, pRect);
 			}
 		}
 
-		public void OnBeginLoadItem(string text1, object obj1)
+		public void OnBeginLoadItem(string bstrItemType, object vData)
 		{
 			if (m_OnBeginLoadItemDelegate != null)
 			{
-				m_OnBeginLoadItemDelegate(text1, obj1);
+				m_OnBeginLoadItemDelegate(bstrItemType, vData);
 			}
 		}
 
-		public void OnCommand(int num1, int num2, int num3, object obj1)
+		public void OnCommand(int msg, int wparam, int lparam, object pHandled)
 		{
 			if (m_OnCommandDelegate != null)
 			{
-				m_OnCommandDelegate(num1, num2, num3, obj1);
+				m_OnCommandDelegate(msg, wparam, lparam, pHandled);
 			}
 		}
 
-		public void OnEndDraw(int num1, object obj1)
+		public void OnEndDraw(int nReason, object vResult)
 		{
 			if (m_OnEndDrawDelegate != null)
 			{
-				m_OnEndDrawDelegate(num1, obj1);
+				m_OnEndDrawDelegate(nReason, vResult);
 			}
 		}
 
-		public void OnEndLoadItem(string text1, object obj1, object obj2)
+		public void OnEndLoadItem(string bstrItemName, object vData, object vResult)
 		{
 			if (m_OnEndLoadItemDelegate != null)
 			{
-				m_OnEndLoadItemDelegate(text1, obj1, obj2);
+				m_OnEndLoadItemDelegate(bstrItemName, vData, vResult);
 			}
 		}
 
-		public void OnEventGroup(object obj1)
+		public void OnEventGroup(object vData)
 		{
 			if (m_OnEventGroupDelegate != null)
 			{
-				m_OnEventGroupDelegate(obj1);
+				m_OnEventGroupDelegate(vData);
 			}
 		}
 
-		public void OnExecuteCommandEx(string text1, object obj1, object obj2, object obj3)
+		public void OnExecuteCommandEx(string bstrItemType, object vState, object vData, object pHandled)
 		{
 			if (m_OnExecuteCommandExDelegate != null)
 			{
-				m_OnExecuteCommandExDelegate(text1, obj1, obj2, obj3);
+				m_OnExecuteCommandExDelegate(bstrItemType, vState, vData, pHandled);
 			}
 		}
 
-		public void OnExecuteURL(object obj1, int num1, object obj2)
+		public void OnExecuteURL(object pIAdPageLink, int nIndex, object pHandled)
 		{
 			if (m_OnExecuteURLDelegate != null)
 			{
-				m_OnExecuteURLDelegate(obj1, num1, obj2);
+				m_OnExecuteURLDelegate(pIAdPageLink, nIndex, pHandled);
 			}
 		}
 
-		public void OnInitLoadItem(string text1, object obj1, object obj2, object obj3)
+		public void OnInitLoadItem(string bstrItemType, object vState, object vData, object pHandled)
 		{
 			if (m_OnInitLoadItemDelegate != null)
 			{
-				m_OnInitLoadItemDelegate(text1, obj1, obj2, obj3);
+				m_OnInitLoadItemDelegate(bstrItemType, vState, vData, pHandled);
 			}
 		}
 
-		public void OnInternalEventGroup(object obj1)
+		public void OnInternalEventGroup(object vData)
 		{
 			if (m_OnInternalEventGroupDelegate != null)
 			{
-				m_OnInternalEventGroupDelegate(obj1);
+				m_OnInternalEventGroupDelegate(vData);
 			}
 		}
 
-		public void OnKeyDown(int num1, object obj1)
+		public void OnKeyDown(int wChar, object pHandled)
 		{
 			if (m_OnKeyDownDelegate != null)
 			{
-				m_OnKeyDownDelegate(num1, obj1);
+				m_OnKeyDownDelegate(wChar, pHandled);
 			}
 		}
 
-		public void OnKeyUp(int num1, object obj1)
+		public void OnKeyUp(int wChar, object pHandled)
 		{
 			if (m_OnKeyUpDelegate != null)
 			{
-				m_OnKeyUpDelegate(num1, obj1);
+				m_OnKeyUpDelegate(wChar, pHandled);
 			}
 		}
 
-		public void OnLButtonDblClick(int num1, int num2, object obj1)
+		public void OnLButtonDblClick(int nX, int nY, object pHandled)
 		{
 			if (m_OnLButtonDblClickDelegate != null)
 			{
-				m_OnLButtonDblClickDelegate(num1, num2, obj1);
+				m_OnLButtonDblClickDelegate(nX, nY, pHandled);
 			}
 		}
 
-		public void OnLButtonDown(int num1, int num2, object obj1)
+		public void OnLButtonDown(int nX, int nY, object pHandled)
 		{
 			if (m_OnLButtonDownDelegate != null)
 			{
-				m_OnLButtonDownDelegate(num1, num2, obj1);
+				m_OnLButtonDownDelegate(nX, nY, pHandled);
 			}
 		}
 
-		public void OnLButtonUp(int num1, int num2, object obj1)
+		public void OnLButtonUp(int nX, int nY, object pHandled)
 		{
 			if (m_OnLButtonUpDelegate != null)
 			{
-				m_OnLButtonUpDelegate(num1, num2, obj1);
+				m_OnLButtonUpDelegate(nX, nY, pHandled);
 			}
 		}
 
-		public void OnLeaveObject(object obj1)
+		public void OnLeaveObject(object pIAdPageObjectNode)
 		{
 			if (m_OnLeaveObjectDelegate != null)
 			{
-				m_OnLeaveObjectDelegate(obj1);
+				m_OnLeaveObjectDelegate(pIAdPageObjectNode);
 			}
 		}
 
-		public void OnLeaveObjectEx(string text1)
+		public void OnLeaveObjectEx(string bObjectID)
 		{
 			if (m_OnLeaveObjectExDelegate != null)
 			{
-				m_OnLeaveObjectExDelegate(text1);
+				m_OnLeaveObjectExDelegate(bObjectID);
 			}
 		}
 
-		public void OnLeaveURL(int num1, int num2, object obj1)
+		public void OnLeaveURL(int nX, int nY, object pLink)
 		{
 			if (m_OnLeaveURLDelegate != null)
 			{
-				m_OnLeaveURLDelegate(num1, num2, obj1);
+				m_OnLeaveURLDelegate(nX, nY, pLink);
 			}
 		}
 
-		public void OnMButtonDblClick(int num1, int num2, object obj1)
+		public void OnMButtonDblClick(int nX, int nY, object pHandled)
 		{
 			if (m_OnMButtonDblClickDelegate != null)
 			{
-				m_OnMButtonDblClickDelegate(num1, num2, obj1);
+				m_OnMButtonDblClickDelegate(nX, nY, pHandled);
 			}
 		}
 
-		public void OnMButtonDown(int num1, int num2, object obj1)
+		public void OnMButtonDown(int nX, int nY, object pHandled)
 		{
 			if (m_OnMButtonDownDelegate != null)
 			{
-				m_OnMButtonDownDelegate(num1, num2, obj1);
+				m_OnMButtonDownDelegate(nX, nY, pHandled);
 			}
 		}
 
-		public void OnMButtonUp(int num1, int num2, object obj1)
+		public void OnMButtonUp(int nX, int nY, object pHandled)
 		{
 			if (m_OnMButtonUpDelegate != null)
 			{
-				m_OnMButtonUpDelegate(num1, num2, obj1);
+				m_OnMButtonUpDelegate(nX, nY, pHandled);
 			}
 		}
 
-		public void OnMouseMove(int num1, int num2, int num3, object obj1)
+		public void OnMouseMove(int nButtons, int nX, int nY, object pHandled)
 		{
 			if (m_OnMouseMoveDelegate != null)
 			{
-				m_OnMouseMoveDelegate(num1, num2, num3, obj1);
+				m_OnMouseMoveDelegate(nButtons, nX, nY, pHandled);
 			}
 		}
 
-		public void OnMouseWheel(int num1, int num2, int num3, object obj1)
+		public void OnMouseWheel(int nX, int nY, int nWheeldelta, object pHandled)
 		{
 			if (m_OnMouseWheelDelegate != null)
 			{
-				m_OnMouseWheelDelegate(num1, num2, num3, obj1);
+				m_OnMouseWheelDelegate(nX, nY, nWheeldelta, pHandled);
 			}
 		}
 
-		public void OnOverObject(object obj1, object obj2)
+		public void OnOverObject(object pIAdPageObjectNode, object pHandled)
 		{
 			if (m_OnOverObjectDelegate != null)
 			{
-				m_OnOverObjectDelegate(obj1, obj2);
+				m_OnOverObjectDelegate(pIAdPageObjectNode, pHandled);
 			}
 		}
 
-		public void OnOverObjectEx(string text1, object obj1)
+		public void OnOverObjectEx(string bObjectID, object pHandled)
 		{
 			if (m_OnOverObjectExDelegate != null)
 			{
-				m_OnOverObjectExDelegate(text1, obj1);
+				m_OnOverObjectExDelegate(bObjectID, pHandled);
 			}
 		}
 
-		public void OnOverURL(int num1, int num2, object obj1, object obj2)
+		public void OnOverURL(int nX, int nY, object pLink, object pHandled)
 		{
 			if (m_OnOverURLDelegate != null)
 			{
-				m_OnOverURLDelegate(num1, num2, obj1, obj2);
+				m_OnOverURLDelegate(nX, nY, pLink, pHandled);
 			}
 		}
 
-		public void OnRButtonDblClick(int num1, int num2, object obj1)
+		public void OnRButtonDblClick(int nX, int nY, object pHandled)
 		{
 			if (m_OnRButtonDblClickDelegate != null)
 			{
-				m_OnRButtonDblClickDelegate(num1, num2, obj1);
+				m_OnRButtonDblClickDelegate(nX, nY, pHandled);
 			}
 		}
 
-		public void OnRButtonDown(int num1, int num2, object obj1)
+		public void OnRButtonDown(int nX, int nY, object pHandled)
 		{
 			if (m_OnRButtonDownDelegate != null)
 			{
-				m_OnRButtonDownDelegate(num1, num2, obj1);
+				m_OnRButtonDownDelegate(nX, nY, pHandled);
 			}
 		}
 
-		public void OnRButtonUp(int num1, int num2, object obj1)
+		public void OnRButtonUp(int nX, int nY, object pHandled)
 		{
 			if (m_OnRButtonUpDelegate != null)
 			{
-				m_OnRButtonUpDelegate(num1, num2, obj1);
+				m_OnRButtonUpDelegate(nX, nY, pHandled);
 			}
 		}
 
-		public void OnSelectObject(object obj1, object obj2)
+		public void OnSelectObject(object pIAdPageObjectNode, object pHandled)
 		{
 			if (m_OnSelectObjectDelegate != null)
 			{
-				m_OnSelectObjectDelegate(obj1, obj2);
+				m_OnSelectObjectDelegate(pIAdPageObjectNode, pHandled);
 			}
 		}
 
-		public void OnSelectObjectEx(object obj1)
+		public void OnSelectObjectEx(object pHandled)
 		{
 			if (m_OnSelectObjectExDelegate != null)
 			{
-				m_OnSelectObjectExDelegate(obj1);
+				m_OnSelectObjectExDelegate(pHandled);
 			}
 		}
 
-		public void OnShowUiItem(string text1, object obj1, object obj2, object obj3)
+		public void OnShowUiItem(string bstrItemName, object vState, object vData, object pHandled)
 		{
 			if (m_OnShowUiItemDelegate != null)
 			{
-				m_OnShowUiItemDelegate(text1, obj1, obj2, obj3);
+				m_OnShowUiItemDelegate(bstrItemName, vState, vData, pHandled);
 			}
 		}
 
-		public void OnUnloadItem(string text1, object obj1, object obj2, object obj3)
+		public void OnUnloadItem(string bstrItemType, object vState, object vData, object pHandled)
 		{
 			if (m_OnUnloadItemDelegate != null)
 			{
-				m_OnUnloadItemDelegate(text1, obj1, obj2, obj3);
+				m_OnUnloadItemDelegate(bstrItemType, vState, vData, pHandled);
 			}
 		}
 
-		public void OnUpdateUiItem(string text1, object obj1, object obj2)
+		public void OnUpdateUiItem(string bstrItemName, object vState, object vData)
 		{
 			if (m_OnUpdateUiItemDelegate != null)
 			{
-				m_OnUpdateUiItemDelegate(text1, obj1, obj2);
+				m_OnUpdateUiItemDelegate(bstrItemName, vState, vData);
 			}
 		}
 	}
