@@ -39,9 +39,9 @@ namespace FoxitReaderSDKProLib
         public event _DFoxitReaderSDKEvents_OnUploadFinishEventHandler OnUploadFinish;
         public event _DFoxitReaderSDKEvents_OnZoomChangeEventHandler OnZoomChange;
 
-        public _DFoxitReaderSDKEvents_EventProvider(object obj1)
+        public _DFoxitReaderSDKEvents_EventProvider(object connectionPointContainer)
         {
-            this.m_ConnectionPointContainer = (IConnectionPointContainer)obj1;
+            this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
         }
 
         public void Dispose()
