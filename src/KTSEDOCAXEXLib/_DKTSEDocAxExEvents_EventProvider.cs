@@ -92,9 +92,9 @@ namespace KTSEDOCAXEXLib
 		/// The cast throws InvalidCastException when the object does not implement
 		/// IConnectionPointContainer.
 		/// </summary>
-		public _DKTSEDocAxExEvents_EventProvider(object obj1)
+		public _DKTSEDocAxExEvents_EventProvider(object connectionPointContainer)
 		{
-			this.m_ConnectionPointContainer = (IConnectionPointContainer)obj1;
+			this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
 		}
 
 		/// <summary>
