@@ -42,32 +42,32 @@ namespace AxKTSEDOCAXEXLib
 		{
 			add
 			{
-				System.EventHandler dealStampEndTmp = this.dealStampEndHandler;
-				System.EventHandler dealStampEndOld;
+				System.EventHandler current = this.dealStampEndHandler;
+				System.EventHandler previous;
 				do
 				{
-					dealStampEndOld = dealStampEndTmp;
-					System.EventHandler dealStampEndNew = ((System.EventHandler) (System.Delegate.Combine(dealStampEndOld, value)));
+					previous = current;
+					System.EventHandler updated = ((System.EventHandler) (System.Delegate.Combine(previous, value)));
 					// Retries while another thread has replaced the delegate since it was read;
 					// the swap succeeds only when the field still holds the value the new list was
 					// built from.
-					dealStampEndTmp = System.Threading.Interlocked.CompareExchange(ref this.dealStampEndHandler, dealStampEndNew, dealStampEndOld);
+					current = System.Threading.Interlocked.CompareExchange(ref this.dealStampEndHandler, updated, previous);
 				}
-				while ((dealStampEndTmp != dealStampEndOld));
+				while ((current != previous));
 			}
 			remove
 			{
-				System.EventHandler dealStampEndTmp = this.dealStampEndHandler;
-				System.EventHandler dealStampEndOld;
+				System.EventHandler current = this.dealStampEndHandler;
+				System.EventHandler previous;
 				do
 				{
-					dealStampEndOld = dealStampEndTmp;
+					previous = current;
 					// Removing a handler that was never added leaves the list as it was; removing
 					// the last handler makes the field null.
-					System.EventHandler dealStampEndNew = ((System.EventHandler) (System.Delegate.Remove(dealStampEndOld, value)));
-					dealStampEndTmp = System.Threading.Interlocked.CompareExchange(ref this.dealStampEndHandler, dealStampEndNew, dealStampEndOld);
+					System.EventHandler updated = ((System.EventHandler) (System.Delegate.Remove(previous, value)));
+					current = System.Threading.Interlocked.CompareExchange(ref this.dealStampEndHandler, updated, previous);
 				}
-				while ((dealStampEndTmp != dealStampEndOld));
+				while ((current != previous));
 			}
 		}
 		
@@ -75,27 +75,27 @@ namespace AxKTSEDOCAXEXLib
 		{
 			add
 			{
-				System.EventHandler fileExportTmp = this.fileExportHandler;
-				System.EventHandler fileExportOld;
+				System.EventHandler current = this.fileExportHandler;
+				System.EventHandler previous;
 				do
 				{
-					fileExportOld = fileExportTmp;
-					System.EventHandler fileExportNew = ((System.EventHandler) (System.Delegate.Combine(fileExportOld, value)));
-					fileExportTmp = System.Threading.Interlocked.CompareExchange(ref this.fileExportHandler, fileExportNew, fileExportOld);
+					previous = current;
+					System.EventHandler updated = ((System.EventHandler) (System.Delegate.Combine(previous, value)));
+					current = System.Threading.Interlocked.CompareExchange(ref this.fileExportHandler, updated, previous);
 				}
-				while ((fileExportTmp != fileExportOld));
+				while ((current != previous));
 			}
 			remove
 			{
-				System.EventHandler fileExportTmp = this.fileExportHandler;
-				System.EventHandler fileExportOld;
+				System.EventHandler current = this.fileExportHandler;
+				System.EventHandler previous;
 				do
 				{
-					fileExportOld = fileExportTmp;
-					System.EventHandler fileExportNew = ((System.EventHandler) (System.Delegate.Remove(fileExportOld, value)));
-					fileExportTmp = System.Threading.Interlocked.CompareExchange(ref this.fileExportHandler, fileExportNew, fileExportOld);
+					previous = current;
+					System.EventHandler updated = ((System.EventHandler) (System.Delegate.Remove(previous, value)));
+					current = System.Threading.Interlocked.CompareExchange(ref this.fileExportHandler, updated, previous);
 				}
-				while ((fileExportTmp != fileExportOld));
+				while ((current != previous));
 			}
 		}
 
