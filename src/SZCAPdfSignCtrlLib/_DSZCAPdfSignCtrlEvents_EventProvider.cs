@@ -36,9 +36,9 @@ namespace SZCAPdfSignCtrlLib
         /// The cast throws InvalidCastException at construction if the object does not expose
         /// IConnectionPointContainer; no connection is made here.
         /// </summary>
-        public _DSZCAPdfSignCtrlEvents_EventProvider(object obj1)
+        public _DSZCAPdfSignCtrlEvents_EventProvider(object connectionPointContainer)
         {
-            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) obj1;
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) connectionPointContainer;
         }
 
         /// <summary>
@@ -126,10 +126,10 @@ namespace SZCAPdfSignCtrlLib
                     previous = current;
                     // Combine with a null previous yields just value, so the first subscription
                     // needs no special case.
-                    _DSZCAPdfSignCtrlEvents_ClickEventHandler combined = (_DSZCAPdfSignCtrlEvents_ClickEventHandler) System.Delegate.Combine(previous, value);
+                    _DSZCAPdfSignCtrlEvents_ClickEventHandler updated = (_DSZCAPdfSignCtrlEvents_ClickEventHandler) System.Delegate.Combine(previous, value);
                     // CompareExchange returns the value it found; if that is not previous, another
                     // thread won the race and the loop recomputes from the fresh value.
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_ClickEventHandler>(ref this.m_ClickDelegate, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_ClickEventHandler>(ref this.m_ClickDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
@@ -143,8 +143,8 @@ namespace SZCAPdfSignCtrlLib
                     // Remove of a handler that was never added returns previous unchanged, so the
                     // exchange succeeds with no change; removing the last handler leaves the field
                     // null.
-                    _DSZCAPdfSignCtrlEvents_ClickEventHandler combined = (_DSZCAPdfSignCtrlEvents_ClickEventHandler) System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_ClickEventHandler>(ref this.m_ClickDelegate, combined, previous);
+                    _DSZCAPdfSignCtrlEvents_ClickEventHandler updated = (_DSZCAPdfSignCtrlEvents_ClickEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_ClickEventHandler>(ref this.m_ClickDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
@@ -163,8 +163,8 @@ namespace SZCAPdfSignCtrlLib
                 do
                 {
                     previous = current;
-                    _DSZCAPdfSignCtrlEvents_OnBookMarkSwitchEventHandler combined = (_DSZCAPdfSignCtrlEvents_OnBookMarkSwitchEventHandler) System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnBookMarkSwitchEventHandler>(ref this.m_OnBookMarkSwitchDelegate, combined, previous);
+                    _DSZCAPdfSignCtrlEvents_OnBookMarkSwitchEventHandler updated = (_DSZCAPdfSignCtrlEvents_OnBookMarkSwitchEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnBookMarkSwitchEventHandler>(ref this.m_OnBookMarkSwitchDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
@@ -175,8 +175,8 @@ namespace SZCAPdfSignCtrlLib
                 do
                 {
                     previous = current;
-                    _DSZCAPdfSignCtrlEvents_OnBookMarkSwitchEventHandler combined = (_DSZCAPdfSignCtrlEvents_OnBookMarkSwitchEventHandler) System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnBookMarkSwitchEventHandler>(ref this.m_OnBookMarkSwitchDelegate, combined, previous);
+                    _DSZCAPdfSignCtrlEvents_OnBookMarkSwitchEventHandler updated = (_DSZCAPdfSignCtrlEvents_OnBookMarkSwitchEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnBookMarkSwitchEventHandler>(ref this.m_OnBookMarkSwitchDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
@@ -194,8 +194,8 @@ namespace SZCAPdfSignCtrlLib
                 do
                 {
                     previous = current;
-                    _DSZCAPdfSignCtrlEvents_OnDoSealSuccessEventHandler combined = (_DSZCAPdfSignCtrlEvents_OnDoSealSuccessEventHandler) System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnDoSealSuccessEventHandler>(ref this.m_OnDoSealSuccessDelegate, combined, previous);
+                    _DSZCAPdfSignCtrlEvents_OnDoSealSuccessEventHandler updated = (_DSZCAPdfSignCtrlEvents_OnDoSealSuccessEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnDoSealSuccessEventHandler>(ref this.m_OnDoSealSuccessDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
@@ -206,8 +206,8 @@ namespace SZCAPdfSignCtrlLib
                 do
                 {
                     previous = current;
-                    _DSZCAPdfSignCtrlEvents_OnDoSealSuccessEventHandler combined = (_DSZCAPdfSignCtrlEvents_OnDoSealSuccessEventHandler) System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnDoSealSuccessEventHandler>(ref this.m_OnDoSealSuccessDelegate, combined, previous);
+                    _DSZCAPdfSignCtrlEvents_OnDoSealSuccessEventHandler updated = (_DSZCAPdfSignCtrlEvents_OnDoSealSuccessEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnDoSealSuccessEventHandler>(ref this.m_OnDoSealSuccessDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
@@ -225,8 +225,8 @@ namespace SZCAPdfSignCtrlLib
                 do
                 {
                     previous = current;
-                    _DSZCAPdfSignCtrlEvents_OnEndWaitEventHandler combined = (_DSZCAPdfSignCtrlEvents_OnEndWaitEventHandler) System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnEndWaitEventHandler>(ref this.m_OnEndWaitDelegate, combined, previous);
+                    _DSZCAPdfSignCtrlEvents_OnEndWaitEventHandler updated = (_DSZCAPdfSignCtrlEvents_OnEndWaitEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnEndWaitEventHandler>(ref this.m_OnEndWaitDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
@@ -237,8 +237,8 @@ namespace SZCAPdfSignCtrlLib
                 do
                 {
                     previous = current;
-                    _DSZCAPdfSignCtrlEvents_OnEndWaitEventHandler combined = (_DSZCAPdfSignCtrlEvents_OnEndWaitEventHandler) System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnEndWaitEventHandler>(ref this.m_OnEndWaitDelegate, combined, previous);
+                    _DSZCAPdfSignCtrlEvents_OnEndWaitEventHandler updated = (_DSZCAPdfSignCtrlEvents_OnEndWaitEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnEndWaitEventHandler>(ref this.m_OnEndWaitDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
@@ -256,8 +256,8 @@ namespace SZCAPdfSignCtrlLib
                 do
                 {
                     previous = current;
-                    _DSZCAPdfSignCtrlEvents_OnOpenFileEventHandler combined = (_DSZCAPdfSignCtrlEvents_OnOpenFileEventHandler) System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnOpenFileEventHandler>(ref this.m_OnOpenFileDelegate, combined, previous);
+                    _DSZCAPdfSignCtrlEvents_OnOpenFileEventHandler updated = (_DSZCAPdfSignCtrlEvents_OnOpenFileEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnOpenFileEventHandler>(ref this.m_OnOpenFileDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
@@ -268,8 +268,8 @@ namespace SZCAPdfSignCtrlLib
                 do
                 {
                     previous = current;
-                    _DSZCAPdfSignCtrlEvents_OnOpenFileEventHandler combined = (_DSZCAPdfSignCtrlEvents_OnOpenFileEventHandler) System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnOpenFileEventHandler>(ref this.m_OnOpenFileDelegate, combined, previous);
+                    _DSZCAPdfSignCtrlEvents_OnOpenFileEventHandler updated = (_DSZCAPdfSignCtrlEvents_OnOpenFileEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnOpenFileEventHandler>(ref this.m_OnOpenFileDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
@@ -288,8 +288,8 @@ namespace SZCAPdfSignCtrlLib
                 do
                 {
                     previous = current;
-                    _DSZCAPdfSignCtrlEvents_OnPageNoChangedEventHandler combined = (_DSZCAPdfSignCtrlEvents_OnPageNoChangedEventHandler) System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPageNoChangedEventHandler>(ref this.m_OnPageNoChangedDelegate, combined, previous);
+                    _DSZCAPdfSignCtrlEvents_OnPageNoChangedEventHandler updated = (_DSZCAPdfSignCtrlEvents_OnPageNoChangedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPageNoChangedEventHandler>(ref this.m_OnPageNoChangedDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
@@ -300,8 +300,8 @@ namespace SZCAPdfSignCtrlLib
                 do
                 {
                     previous = current;
-                    _DSZCAPdfSignCtrlEvents_OnPageNoChangedEventHandler combined = (_DSZCAPdfSignCtrlEvents_OnPageNoChangedEventHandler) System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPageNoChangedEventHandler>(ref this.m_OnPageNoChangedDelegate, combined, previous);
+                    _DSZCAPdfSignCtrlEvents_OnPageNoChangedEventHandler updated = (_DSZCAPdfSignCtrlEvents_OnPageNoChangedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPageNoChangedEventHandler>(ref this.m_OnPageNoChangedDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
@@ -319,8 +319,8 @@ namespace SZCAPdfSignCtrlLib
                 do
                 {
                     previous = current;
-                    _DSZCAPdfSignCtrlEvents_OnPreHandWriteEventHandler combined = (_DSZCAPdfSignCtrlEvents_OnPreHandWriteEventHandler) System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPreHandWriteEventHandler>(ref this.m_OnPreHandWriteDelegate, combined, previous);
+                    _DSZCAPdfSignCtrlEvents_OnPreHandWriteEventHandler updated = (_DSZCAPdfSignCtrlEvents_OnPreHandWriteEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPreHandWriteEventHandler>(ref this.m_OnPreHandWriteDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
@@ -331,8 +331,8 @@ namespace SZCAPdfSignCtrlLib
                 do
                 {
                     previous = current;
-                    _DSZCAPdfSignCtrlEvents_OnPreHandWriteEventHandler combined = (_DSZCAPdfSignCtrlEvents_OnPreHandWriteEventHandler) System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPreHandWriteEventHandler>(ref this.m_OnPreHandWriteDelegate, combined, previous);
+                    _DSZCAPdfSignCtrlEvents_OnPreHandWriteEventHandler updated = (_DSZCAPdfSignCtrlEvents_OnPreHandWriteEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPreHandWriteEventHandler>(ref this.m_OnPreHandWriteDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
@@ -351,8 +351,8 @@ namespace SZCAPdfSignCtrlLib
                 do
                 {
                     previous = current;
-                    _DSZCAPdfSignCtrlEvents_OnPrePagingSealEventHandler combined = (_DSZCAPdfSignCtrlEvents_OnPrePagingSealEventHandler) System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPrePagingSealEventHandler>(ref this.m_OnPrePagingSealDelegate, combined, previous);
+                    _DSZCAPdfSignCtrlEvents_OnPrePagingSealEventHandler updated = (_DSZCAPdfSignCtrlEvents_OnPrePagingSealEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPrePagingSealEventHandler>(ref this.m_OnPrePagingSealDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
@@ -363,8 +363,8 @@ namespace SZCAPdfSignCtrlLib
                 do
                 {
                     previous = current;
-                    _DSZCAPdfSignCtrlEvents_OnPrePagingSealEventHandler combined = (_DSZCAPdfSignCtrlEvents_OnPrePagingSealEventHandler) System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPrePagingSealEventHandler>(ref this.m_OnPrePagingSealDelegate, combined, previous);
+                    _DSZCAPdfSignCtrlEvents_OnPrePagingSealEventHandler updated = (_DSZCAPdfSignCtrlEvents_OnPrePagingSealEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPrePagingSealEventHandler>(ref this.m_OnPrePagingSealDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
@@ -383,8 +383,8 @@ namespace SZCAPdfSignCtrlLib
                 do
                 {
                     previous = current;
-                    _DSZCAPdfSignCtrlEvents_OnPrePrivSealEventHandler combined = (_DSZCAPdfSignCtrlEvents_OnPrePrivSealEventHandler) System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPrePrivSealEventHandler>(ref this.m_OnPrePrivSealDelegate, combined, previous);
+                    _DSZCAPdfSignCtrlEvents_OnPrePrivSealEventHandler updated = (_DSZCAPdfSignCtrlEvents_OnPrePrivSealEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPrePrivSealEventHandler>(ref this.m_OnPrePrivSealDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
@@ -395,8 +395,8 @@ namespace SZCAPdfSignCtrlLib
                 do
                 {
                     previous = current;
-                    _DSZCAPdfSignCtrlEvents_OnPrePrivSealEventHandler combined = (_DSZCAPdfSignCtrlEvents_OnPrePrivSealEventHandler) System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPrePrivSealEventHandler>(ref this.m_OnPrePrivSealDelegate, combined, previous);
+                    _DSZCAPdfSignCtrlEvents_OnPrePrivSealEventHandler updated = (_DSZCAPdfSignCtrlEvents_OnPrePrivSealEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPrePrivSealEventHandler>(ref this.m_OnPrePrivSealDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
@@ -415,8 +415,8 @@ namespace SZCAPdfSignCtrlLib
                 do
                 {
                     previous = current;
-                    _DSZCAPdfSignCtrlEvents_OnPrePubSealEventHandler combined = (_DSZCAPdfSignCtrlEvents_OnPrePubSealEventHandler) System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPrePubSealEventHandler>(ref this.m_OnPrePubSealDelegate, combined, previous);
+                    _DSZCAPdfSignCtrlEvents_OnPrePubSealEventHandler updated = (_DSZCAPdfSignCtrlEvents_OnPrePubSealEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPrePubSealEventHandler>(ref this.m_OnPrePubSealDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
@@ -427,8 +427,8 @@ namespace SZCAPdfSignCtrlLib
                 do
                 {
                     previous = current;
-                    _DSZCAPdfSignCtrlEvents_OnPrePubSealEventHandler combined = (_DSZCAPdfSignCtrlEvents_OnPrePubSealEventHandler) System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPrePubSealEventHandler>(ref this.m_OnPrePubSealDelegate, combined, previous);
+                    _DSZCAPdfSignCtrlEvents_OnPrePubSealEventHandler updated = (_DSZCAPdfSignCtrlEvents_OnPrePubSealEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPrePubSealEventHandler>(ref this.m_OnPrePubSealDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
@@ -446,8 +446,8 @@ namespace SZCAPdfSignCtrlLib
                 do
                 {
                     previous = current;
-                    _DSZCAPdfSignCtrlEvents_OnSaveAsEventHandler combined = (_DSZCAPdfSignCtrlEvents_OnSaveAsEventHandler) System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnSaveAsEventHandler>(ref this.m_OnSaveAsDelegate, combined, previous);
+                    _DSZCAPdfSignCtrlEvents_OnSaveAsEventHandler updated = (_DSZCAPdfSignCtrlEvents_OnSaveAsEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnSaveAsEventHandler>(ref this.m_OnSaveAsDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
@@ -458,8 +458,8 @@ namespace SZCAPdfSignCtrlLib
                 do
                 {
                     previous = current;
-                    _DSZCAPdfSignCtrlEvents_OnSaveAsEventHandler combined = (_DSZCAPdfSignCtrlEvents_OnSaveAsEventHandler) System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnSaveAsEventHandler>(ref this.m_OnSaveAsDelegate, combined, previous);
+                    _DSZCAPdfSignCtrlEvents_OnSaveAsEventHandler updated = (_DSZCAPdfSignCtrlEvents_OnSaveAsEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnSaveAsEventHandler>(ref this.m_OnSaveAsDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
@@ -477,8 +477,8 @@ namespace SZCAPdfSignCtrlLib
                 do
                 {
                     previous = current;
-                    _DSZCAPdfSignCtrlEvents_OnStartWaitingEventHandler combined = (_DSZCAPdfSignCtrlEvents_OnStartWaitingEventHandler) System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnStartWaitingEventHandler>(ref this.m_OnStartWaitingDelegate, combined, previous);
+                    _DSZCAPdfSignCtrlEvents_OnStartWaitingEventHandler updated = (_DSZCAPdfSignCtrlEvents_OnStartWaitingEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnStartWaitingEventHandler>(ref this.m_OnStartWaitingDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
@@ -489,8 +489,8 @@ namespace SZCAPdfSignCtrlLib
                 do
                 {
                     previous = current;
-                    _DSZCAPdfSignCtrlEvents_OnStartWaitingEventHandler combined = (_DSZCAPdfSignCtrlEvents_OnStartWaitingEventHandler) System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnStartWaitingEventHandler>(ref this.m_OnStartWaitingDelegate, combined, previous);
+                    _DSZCAPdfSignCtrlEvents_OnStartWaitingEventHandler updated = (_DSZCAPdfSignCtrlEvents_OnStartWaitingEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnStartWaitingEventHandler>(ref this.m_OnStartWaitingDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
             }
