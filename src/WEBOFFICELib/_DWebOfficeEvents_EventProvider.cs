@@ -16,8 +16,8 @@ namespace WEBOFFICELib {
 
         public event _DWebOfficeEvents_NotifyWordEventEventHandler NotifyWordEvent;
 
-        public _DWebOfficeEvents_EventProvider(object obj1) {
-            this.m_ConnectionPointContainer = (IConnectionPointContainer)obj1;
+        public _DWebOfficeEvents_EventProvider(object connectionPointContainer) {
+            this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
         }
 
         public void Dispose() {
