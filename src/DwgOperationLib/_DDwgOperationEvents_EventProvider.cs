@@ -16,8 +16,8 @@ namespace DwgOperationLib {
 
         public event _DDwgOperationEvents_MouseUpEventHandler MouseUp;
 
-        public _DDwgOperationEvents_EventProvider(object obj1) {
-            this.m_ConnectionPointContainer = (IConnectionPointContainer)obj1;
+        public _DDwgOperationEvents_EventProvider(object connectionPointContainer) {
+            this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
         }
 
         public void Dispose() {
