@@ -154,9 +154,57 @@ namespace HWPOSTILLib
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
+		/// <summary>
+		/// Runs after every add and remove. The first call looks up the connection point and
+		/// advises one sink helper on it; each call then hands that helper the current subscriber
+		/// list of every event, so the control's notifications reach exactly those handlers.
+		/// </summary>
+		private void AdviseSinkHelper()
+		{
+			lock (this)
+			{
+				if (this.m_ConnectionPoint == null)
+				{
+					this.Init();
+				}
+				if (this.m_aEventSinkHelpers.Count == 0)
+				{
+					_DHWPostilEvents_SinkHelper advised = new _DHWPostilEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(advised, out cookie);
+					advised.m_dwCookie = cookie;
+					this.m_aEventSinkHelpers.Add(advised);
+				}
+				_DHWPostilEvents_SinkHelper sinkHelper = (_DHWPostilEvents_SinkHelper)this.m_aEventSinkHelpers[0];
+				sinkHelper.m_JSNotifyBeforeActionDelegate = this.m_JSNotifyBeforeActionDelegate;
+				sinkHelper.m_JSNotifyMenuMsgDelegate = this.m_JSNotifyMenuMsgDelegate;
+				sinkHelper.m_NotifyAfterActionDelegate = this.m_NotifyAfterActionDelegate;
+				sinkHelper.m_NotifyBeforeActionDelegate = this.m_NotifyBeforeActionDelegate;
+				sinkHelper.m_NotifyChangeCurrUserDelegate = this.m_NotifyChangeCurrUserDelegate;
+				sinkHelper.m_NotifyChangePageDelegate = this.m_NotifyChangePageDelegate;
+				sinkHelper.m_NotifyChangePenColorDelegate = this.m_NotifyChangePenColorDelegate;
+				sinkHelper.m_NotifyChangePenWidthDelegate = this.m_NotifyChangePenWidthDelegate;
+				sinkHelper.m_NotifyChangeValueDelegate = this.m_NotifyChangeValueDelegate;
+				sinkHelper.m_NotifyClickDelegate = this.m_NotifyClickDelegate;
+				sinkHelper.m_NotifyCloseDocDelegate = this.m_NotifyCloseDocDelegate;
+				sinkHelper.m_NotifyCtrlReadyDelegate = this.m_NotifyCtrlReadyDelegate;
+				sinkHelper.m_NotifyDocOpenedDelegate = this.m_NotifyDocOpenedDelegate;
+				sinkHelper.m_NotifyDocumentEventDelegate = this.m_NotifyDocumentEventDelegate;
+				sinkHelper.m_NotifyFullScreenDelegate = this.m_NotifyFullScreenDelegate;
+				sinkHelper.m_NotifyLineActionDelegate = this.m_NotifyLineActionDelegate;
+				sinkHelper.m_NotifyMenuMsgDelegate = this.m_NotifyMenuMsgDelegate;
+				sinkHelper.m_NotifyModifyStatusDelegate = this.m_NotifyModifyStatusDelegate;
+				sinkHelper.m_NotifyPosChangeDelegate = this.m_NotifyPosChangeDelegate;
+				sinkHelper.m_NotifyResetDelegate = this.m_NotifyResetDelegate;
+				sinkHelper.m_NotifySelectDelegate = this.m_NotifySelectDelegate;
+				sinkHelper.m_NotifySumbitDelegate = this.m_NotifySumbitDelegate;
+			}
+		}
+
         /// <summary>
         /// The add and remove pair for every event in this class uses the same lock-free
-        /// compare-and-swap loop. It is described here once.
+        /// compare-and-swap loop, then hands the new list to the sink helper through
+        /// AdviseSinkHelper. It is described here once.
         /// </summary>
         public event _DHWPostilEvents_JSNotifyBeforeActionEventHandler JSNotifyBeforeAction
         {
@@ -180,6 +228,7 @@ namespace HWPOSTILLib
                     // of it, so no concurrent add is lost.
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -201,6 +250,7 @@ namespace HWPOSTILLib
                     // returned value keeps that change.
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -224,6 +274,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_JSNotifyMenuMsgDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -240,6 +291,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_JSNotifyMenuMsgDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -262,6 +314,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyAfterActionDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -278,6 +331,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyAfterActionDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -300,6 +354,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyBeforeActionDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -317,6 +372,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyBeforeActionDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -339,6 +395,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyChangeCurrUserDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -356,6 +413,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyChangeCurrUserDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -377,6 +435,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyChangePageDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -394,6 +453,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyChangePageDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -416,6 +476,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyChangePenColorDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -433,6 +494,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyChangePenColorDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -454,6 +516,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyChangePenWidthDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -471,6 +534,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyChangePenWidthDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -493,6 +557,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyChangeValueDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -509,6 +574,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyChangeValueDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -530,6 +596,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyClickDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -546,6 +613,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyClickDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -567,6 +635,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyCloseDocDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -583,6 +652,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyCloseDocDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -604,6 +674,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyCtrlReadyDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -620,6 +691,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyCtrlReadyDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -641,6 +713,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyDocOpenedDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -657,6 +730,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyDocOpenedDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -678,6 +752,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyDocumentEventDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -694,6 +769,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyDocumentEventDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -715,6 +791,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyFullScreenDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -731,6 +808,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyFullScreenDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -752,6 +830,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyLineActionDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -768,6 +847,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyLineActionDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -789,6 +869,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyMenuMsgDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -805,6 +886,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyMenuMsgDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -826,6 +908,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyModifyStatusDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -842,6 +925,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyModifyStatusDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -863,6 +947,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyPosChangeDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -879,6 +964,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyPosChangeDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -900,6 +986,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyResetDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -916,6 +1003,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifyResetDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -937,6 +1025,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifySelectDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -953,6 +1042,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifySelectDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -975,6 +1065,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifySumbitDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }
@@ -991,6 +1082,7 @@ namespace HWPOSTILLib
                     current = Interlocked.CompareExchange(ref this.m_NotifySumbitDelegate, updated, previous);
                     if (ReferenceEquals(current, previous))
                     {
+                        this.AdviseSinkHelper();
                         return;
                     }
                 }

@@ -26,7 +26,8 @@ namespace KTSEDOCAXEXLib
 		/// <summary>
 		/// Subscribe and unsubscribe retry with a compare-exchange until nothing else has changed
 		/// the list in between. Concurrent adds and removes therefore never lose each other's
-		/// changes, and no lock is needed.
+		/// changes, and no lock is needed for that. AdviseSinkHelper then hands the new list to
+		/// the advised sink helper.
 		/// </summary>
 		public event _DKTSEDocAxExEvents_DealStampEndEventHandler DealStampEnd
 		{
@@ -43,6 +44,7 @@ namespace KTSEDOCAXEXLib
 					current = Interlocked.CompareExchange<_DKTSEDocAxExEvents_DealStampEndEventHandler>(ref this.dealStampEndHandler, updated, previous);
 				}
 				while (current != previous);
+				this.AdviseSinkHelper();
 			}
 			remove
 			{
@@ -57,6 +59,7 @@ namespace KTSEDOCAXEXLib
 					current = Interlocked.CompareExchange<_DKTSEDocAxExEvents_DealStampEndEventHandler>(ref this.dealStampEndHandler, updated, previous);
 				}
 				while (current != previous);
+				this.AdviseSinkHelper();
 			}
 		}
 
@@ -73,6 +76,7 @@ namespace KTSEDOCAXEXLib
 					current = Interlocked.CompareExchange<_DKTSEDocAxExEvents_FileExportEventHandler>(ref this.fileExportHandler, updated, previous);
 				}
 				while (current != previous);
+				this.AdviseSinkHelper();
 			}
 			remove
 			{
@@ -85,6 +89,7 @@ namespace KTSEDOCAXEXLib
 					current = Interlocked.CompareExchange<_DKTSEDocAxExEvents_FileExportEventHandler>(ref this.fileExportHandler, updated, previous);
 				}
 				while (current != previous);
+				this.AdviseSinkHelper();
 			}
 		}
 
@@ -183,6 +188,33 @@ namespace KTSEDOCAXEXLib
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
 			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
+		}
+
+		/// <summary>
+		/// Runs after every add and remove. The first call looks up the connection point and
+		/// advises one sink helper on it; each call then hands that helper the current subscriber
+		/// list of both events, so the control's notifications reach exactly those handlers.
+		/// </summary>
+		private void AdviseSinkHelper()
+		{
+			lock (this)
+			{
+				if (this.m_ConnectionPoint == null)
+				{
+					this.Init();
+				}
+				if (this.m_aEventSinkHelpers.Count == 0)
+				{
+					_DKTSEDocAxExEvents_SinkHelper advised = new _DKTSEDocAxExEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(advised, out cookie);
+					advised.m_dwCookie = cookie;
+					this.m_aEventSinkHelpers.Add(advised);
+				}
+				_DKTSEDocAxExEvents_SinkHelper sinkHelper = (_DKTSEDocAxExEvents_SinkHelper)this.m_aEventSinkHelpers[0];
+				sinkHelper.m_DealStampEndDelegate = this.dealStampEndHandler;
+				sinkHelper.m_FileExportDelegate = this.fileExportHandler;
+			}
 		}
 	}
 }

@@ -36,8 +36,9 @@ namespace PlugInLib
 		private IPDFEvents_OnUploadFinishEventHandler onUploadFinishHandler;
 
 		/// <summary>
-		/// Adds and removes work without locks. Each one retries the compare-exchange until the
-		/// field still holds the list it read, so concurrent changes are never lost.
+		/// Adds and removes change the list without locks. Each one retries the compare-exchange
+		/// until the field still holds the list it read, so concurrent changes are never lost, and
+		/// then hands the list to the advised sink helper.
 		/// </summary>
 		public event IPDFEvents_OnBatchSealSignFinishEventHandler OnBatchSealSignFinish
 		{
@@ -54,6 +55,7 @@ namespace PlugInLib
 					current = Interlocked.CompareExchange<IPDFEvents_OnBatchSealSignFinishEventHandler>(ref this.onBatchSealSignFinishHandler, updated, previous);
 				}
 				while (current != previous);
+				this.AdviseSinkHelper();
 			}
 			remove
 			{
@@ -68,6 +70,7 @@ namespace PlugInLib
 					current = Interlocked.CompareExchange<IPDFEvents_OnBatchSealSignFinishEventHandler>(ref this.onBatchSealSignFinishHandler, updated, previous);
 				}
 				while (current != previous);
+				this.AdviseSinkHelper();
 			}
 		}
 
@@ -84,6 +87,7 @@ namespace PlugInLib
 					current = Interlocked.CompareExchange<IPDFEvents_OnConvertFileToPdfFinishEventHandler>(ref this.onConvertFileToPdfFinishHandler, updated, previous);
 				}
 				while (current != previous);
+				this.AdviseSinkHelper();
 			}
 			remove
 			{
@@ -96,6 +100,7 @@ namespace PlugInLib
 					current = Interlocked.CompareExchange<IPDFEvents_OnConvertFileToPdfFinishEventHandler>(ref this.onConvertFileToPdfFinishHandler, updated, previous);
 				}
 				while (current != previous);
+				this.AdviseSinkHelper();
 			}
 		}
 
@@ -112,6 +117,7 @@ namespace PlugInLib
 					current = Interlocked.CompareExchange<IPDFEvents_OnHandSignFinishEventHandler>(ref this.onHandSignFinishHandler, updated, previous);
 				}
 				while (current != previous);
+				this.AdviseSinkHelper();
 			}
 			remove
 			{
@@ -124,6 +130,7 @@ namespace PlugInLib
 					current = Interlocked.CompareExchange<IPDFEvents_OnHandSignFinishEventHandler>(ref this.onHandSignFinishHandler, updated, previous);
 				}
 				while (current != previous);
+				this.AdviseSinkHelper();
 			}
 		}
 
@@ -140,6 +147,7 @@ namespace PlugInLib
 					current = Interlocked.CompareExchange<IPDFEvents_OnLoadUrlFinishEventHandler>(ref this.onLoadUrlFinishHandler, updated, previous);
 				}
 				while (current != previous);
+				this.AdviseSinkHelper();
 			}
 			remove
 			{
@@ -152,6 +160,7 @@ namespace PlugInLib
 					current = Interlocked.CompareExchange<IPDFEvents_OnLoadUrlFinishEventHandler>(ref this.onLoadUrlFinishHandler, updated, previous);
 				}
 				while (current != previous);
+				this.AdviseSinkHelper();
 			}
 		}
 
@@ -168,6 +177,7 @@ namespace PlugInLib
 					current = Interlocked.CompareExchange<IPDFEvents_OnSignatureDeleteEventHandler>(ref this.onSignatureDeleteHandler, updated, previous);
 				}
 				while (current != previous);
+				this.AdviseSinkHelper();
 			}
 			remove
 			{
@@ -180,6 +190,7 @@ namespace PlugInLib
 					current = Interlocked.CompareExchange<IPDFEvents_OnSignatureDeleteEventHandler>(ref this.onSignatureDeleteHandler, updated, previous);
 				}
 				while (current != previous);
+				this.AdviseSinkHelper();
 			}
 		}
 
@@ -196,6 +207,7 @@ namespace PlugInLib
 					current = Interlocked.CompareExchange<IPDFEvents_OnSignFinishEventHandler>(ref this.onSignFinishHandler, updated, previous);
 				}
 				while (current != previous);
+				this.AdviseSinkHelper();
 			}
 			remove
 			{
@@ -208,6 +220,7 @@ namespace PlugInLib
 					current = Interlocked.CompareExchange<IPDFEvents_OnSignFinishEventHandler>(ref this.onSignFinishHandler, updated, previous);
 				}
 				while (current != previous);
+				this.AdviseSinkHelper();
 			}
 		}
 
@@ -228,6 +241,7 @@ namespace PlugInLib
 					current = Interlocked.CompareExchange<IPDFEvents_OnSignSilienceFinishEventHandler>(ref this.onSignSilienceFinishHandler, updated, previous);
 				}
 				while (current != previous);
+				this.AdviseSinkHelper();
 			}
 			remove
 			{
@@ -240,6 +254,7 @@ namespace PlugInLib
 					current = Interlocked.CompareExchange<IPDFEvents_OnSignSilienceFinishEventHandler>(ref this.onSignSilienceFinishHandler, updated, previous);
 				}
 				while (current != previous);
+				this.AdviseSinkHelper();
 			}
 		}
 
@@ -256,6 +271,7 @@ namespace PlugInLib
 					current = Interlocked.CompareExchange<IPDFEvents_OnUploadFinishEventHandler>(ref this.onUploadFinishHandler, updated, previous);
 				}
 				while (current != previous);
+				this.AdviseSinkHelper();
 			}
 			remove
 			{
@@ -268,6 +284,7 @@ namespace PlugInLib
 					current = Interlocked.CompareExchange<IPDFEvents_OnUploadFinishEventHandler>(ref this.onUploadFinishHandler, updated, previous);
 				}
 				while (current != previous);
+				this.AdviseSinkHelper();
 			}
 		}
 
@@ -367,6 +384,39 @@ namespace PlugInLib
 			this.m_ConnectionPoint = connectionPoint;
 			// A new list replaces any earlier one, and the cookies held in the old list are lost.
 			this.m_aEventSinkHelpers = new ArrayList();
+		}
+
+		/// <summary>
+		/// Runs after every add and remove. The first call looks up the connection point and
+		/// advises one sink helper on it; each call then hands that helper the current subscriber
+		/// list of all eight events, so the control's notifications reach exactly those handlers.
+		/// </summary>
+		private void AdviseSinkHelper()
+		{
+			lock (this)
+			{
+				if (this.m_ConnectionPoint == null)
+				{
+					this.Init();
+				}
+				if (this.m_aEventSinkHelpers.Count == 0)
+				{
+					IPDFEvents_SinkHelper advised = new IPDFEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(advised, out cookie);
+					advised.m_dwCookie = cookie;
+					this.m_aEventSinkHelpers.Add(advised);
+				}
+				IPDFEvents_SinkHelper sinkHelper = (IPDFEvents_SinkHelper)this.m_aEventSinkHelpers[0];
+				sinkHelper.m_OnBatchSealSignFinishDelegate = this.onBatchSealSignFinishHandler;
+				sinkHelper.m_OnConvertFileToPdfFinishDelegate = this.onConvertFileToPdfFinishHandler;
+				sinkHelper.m_OnHandSignFinishDelegate = this.onHandSignFinishHandler;
+				sinkHelper.m_OnLoadUrlFinishDelegate = this.onLoadUrlFinishHandler;
+				sinkHelper.m_OnSignatureDeleteDelegate = this.onSignatureDeleteHandler;
+				sinkHelper.m_OnSignFinishDelegate = this.onSignFinishHandler;
+				sinkHelper.m_OnSignSilienceFinishDelegate = this.onSignSilienceFinishHandler;
+				sinkHelper.m_OnUploadFinishDelegate = this.onUploadFinishHandler;
+			}
 		}
 	}
 }

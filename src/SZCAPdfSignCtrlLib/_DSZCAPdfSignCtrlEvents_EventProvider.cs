@@ -112,8 +112,46 @@ namespace SZCAPdfSignCtrlLib
         }
 
         /// <summary>
+        /// Runs after every add and remove. The first call looks up the connection point and
+        /// advises one sink helper on it; each call then hands that helper the current subscriber
+        /// list of every event, so the control's notifications reach exactly those handlers.
+        /// </summary>
+        private void AdviseSinkHelper()
+        {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                if (this.m_aEventSinkHelpers.Count == 0)
+                {
+                    _DSZCAPdfSignCtrlEvents_SinkHelper advised = new _DSZCAPdfSignCtrlEvents_SinkHelper();
+                    int cookie = 0;
+                    this.m_ConnectionPoint.Advise(advised, out cookie);
+                    advised.m_dwCookie = cookie;
+                    this.m_aEventSinkHelpers.Add(advised);
+                }
+                _DSZCAPdfSignCtrlEvents_SinkHelper sinkHelper = (_DSZCAPdfSignCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[0];
+                sinkHelper.m_ClickDelegate = this.m_ClickDelegate;
+                sinkHelper.m_OnBookMarkSwitchDelegate = this.m_OnBookMarkSwitchDelegate;
+                sinkHelper.m_OnDoSealSuccessDelegate = this.m_OnDoSealSuccessDelegate;
+                sinkHelper.m_OnEndWaitDelegate = this.m_OnEndWaitDelegate;
+                sinkHelper.m_OnOpenFileDelegate = this.m_OnOpenFileDelegate;
+                sinkHelper.m_OnPageNoChangedDelegate = this.m_OnPageNoChangedDelegate;
+                sinkHelper.m_OnPreHandWriteDelegate = this.m_OnPreHandWriteDelegate;
+                sinkHelper.m_OnPrePagingSealDelegate = this.m_OnPrePagingSealDelegate;
+                sinkHelper.m_OnPrePrivSealDelegate = this.m_OnPrePrivSealDelegate;
+                sinkHelper.m_OnPrePubSealDelegate = this.m_OnPrePubSealDelegate;
+                sinkHelper.m_OnSaveAsDelegate = this.m_OnSaveAsDelegate;
+                sinkHelper.m_OnStartWaitingDelegate = this.m_OnStartWaitingDelegate;
+            }
+        }
+
+        /// <summary>
         /// Lock-free add and remove: each loop retries until no other thread changed the field
         /// between the read and the CompareExchange, so concurrent subscriptions are not lost.
+        /// AdviseSinkHelper then hands the new list to the advised sink helper.
         /// </summary>
         public event _DSZCAPdfSignCtrlEvents_ClickEventHandler Click
         {
@@ -132,6 +170,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_ClickEventHandler>(ref this.m_ClickDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
             remove
             {
@@ -147,6 +186,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_ClickEventHandler>(ref this.m_ClickDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
         }
 
@@ -167,6 +207,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnBookMarkSwitchEventHandler>(ref this.m_OnBookMarkSwitchDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
             remove
             {
@@ -179,6 +220,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnBookMarkSwitchEventHandler>(ref this.m_OnBookMarkSwitchDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
         }
 
@@ -198,6 +240,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnDoSealSuccessEventHandler>(ref this.m_OnDoSealSuccessDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
             remove
             {
@@ -210,6 +253,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnDoSealSuccessEventHandler>(ref this.m_OnDoSealSuccessDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
         }
 
@@ -229,6 +273,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnEndWaitEventHandler>(ref this.m_OnEndWaitDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
             remove
             {
@@ -241,6 +286,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnEndWaitEventHandler>(ref this.m_OnEndWaitDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
         }
 
@@ -260,6 +306,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnOpenFileEventHandler>(ref this.m_OnOpenFileDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
             remove
             {
@@ -272,6 +319,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnOpenFileEventHandler>(ref this.m_OnOpenFileDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
         }
 
@@ -292,6 +340,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPageNoChangedEventHandler>(ref this.m_OnPageNoChangedDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
             remove
             {
@@ -304,6 +353,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPageNoChangedEventHandler>(ref this.m_OnPageNoChangedDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
         }
 
@@ -323,6 +373,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPreHandWriteEventHandler>(ref this.m_OnPreHandWriteDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
             remove
             {
@@ -335,6 +386,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPreHandWriteEventHandler>(ref this.m_OnPreHandWriteDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
         }
 
@@ -355,6 +407,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPrePagingSealEventHandler>(ref this.m_OnPrePagingSealDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
             remove
             {
@@ -367,6 +420,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPrePagingSealEventHandler>(ref this.m_OnPrePagingSealDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
         }
 
@@ -387,6 +441,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPrePrivSealEventHandler>(ref this.m_OnPrePrivSealDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
             remove
             {
@@ -399,6 +454,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPrePrivSealEventHandler>(ref this.m_OnPrePrivSealDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
         }
 
@@ -419,6 +475,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPrePubSealEventHandler>(ref this.m_OnPrePubSealDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
             remove
             {
@@ -431,6 +488,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnPrePubSealEventHandler>(ref this.m_OnPrePubSealDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
         }
 
@@ -450,6 +508,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnSaveAsEventHandler>(ref this.m_OnSaveAsDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
             remove
             {
@@ -462,6 +521,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnSaveAsEventHandler>(ref this.m_OnSaveAsDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
         }
 
@@ -481,6 +541,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnStartWaitingEventHandler>(ref this.m_OnStartWaitingDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
             remove
             {
@@ -493,6 +554,7 @@ namespace SZCAPdfSignCtrlLib
                     current = System.Threading.Interlocked.CompareExchange<_DSZCAPdfSignCtrlEvents_OnStartWaitingEventHandler>(ref this.m_OnStartWaitingDelegate, updated, previous);
                 }
                 while ((object) current != (object) previous);
+                this.AdviseSinkHelper();
             }
         }
     }

@@ -2,17 +2,17 @@ namespace XSPDFComSDKEpLib {
 	using System;
 	using System.Threading;
 	using System.Collections;
+	using System.Runtime.InteropServices;
 	using System.Runtime.InteropServices.ComTypes;
 
 	internal sealed partial class _DXSPDFComSDKEpEvents_EventProvider : _DXSPDFComSDKEpEvents_Event, IDisposable {
 
 		/// <summary>
-		/// The sink helpers created for this provider's subscriptions. They are never populated or
-		/// read in the code shown.
+		/// The sink helper advised for this provider's subscriptions. Created by Init.
 		/// </summary>
 		private ArrayList m_aEventSinkHelpers;
 		/// <summary>
-		/// Null until a connection point is obtained. No code here assigns it.
+		/// Null until Init obtains the connection point.
 		/// </summary>
 		private IConnectionPoint m_ConnectionPoint;
 		/// <summary>
@@ -45,8 +45,8 @@ namespace XSPDFComSDKEpLib {
 		}
 
         /// <summary>
-        /// Subscriptions only change this managed delegate field. No add or remove accessor here
-        /// touches m_ConnectionPoint or the sink helpers.
+        /// Subscriptions change this managed delegate field, and AdviseSinkHelper then hands it to
+        /// the sink helper advised on m_ConnectionPoint.
         /// </summary>
         public event _DXSPDFComSDKEpEvents_AfterAddCommentEventHandler AfterAddComment
         {
@@ -69,6 +69,7 @@ namespace XSPDFComSDKEpLib {
                     current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterAddCommentEventHandler>(ref this.afterAddCommentHandler, updated, previous);
                 }
                 while (current != previous);
+                this.AdviseSinkHelper();
             }
             remove
             {
@@ -86,6 +87,7 @@ namespace XSPDFComSDKEpLib {
                     current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterAddCommentEventHandler>(ref this.afterAddCommentHandler, updated, previous);
                 }
                 while (current != previous);
+                this.AdviseSinkHelper();
             }
         }
 
@@ -105,6 +107,7 @@ namespace XSPDFComSDKEpLib {
                     current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterAutoChageViewEventHandler>(ref this.afterAutoChageViewHandler, updated, previous);
                 }
                 while (current != previous);
+                this.AdviseSinkHelper();
             }
             remove
             {
@@ -117,6 +120,7 @@ namespace XSPDFComSDKEpLib {
                     current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterAutoChageViewEventHandler>(ref this.afterAutoChageViewHandler, updated, previous);
                 }
                 while (current != previous);
+                this.AdviseSinkHelper();
             }
         }
 
@@ -136,6 +140,7 @@ namespace XSPDFComSDKEpLib {
                     current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterCloseFileEventHandler>(ref this.afterCloseFileHandler, updated, previous);
                 }
                 while (current != previous);
+                this.AdviseSinkHelper();
             }
             remove
             {
@@ -148,6 +153,7 @@ namespace XSPDFComSDKEpLib {
                     current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterCloseFileEventHandler>(ref this.afterCloseFileHandler, updated, previous);
                 }
                 while (current != previous);
+                this.AdviseSinkHelper();
             }
         }
 
@@ -167,6 +173,7 @@ namespace XSPDFComSDKEpLib {
                     current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterControlReadyEventHandler>(ref this.afterControlReadyHandler, updated, previous);
                 }
                 while (current != previous);
+                this.AdviseSinkHelper();
             }
             remove
             {
@@ -179,6 +186,7 @@ namespace XSPDFComSDKEpLib {
                     current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterControlReadyEventHandler>(ref this.afterControlReadyHandler, updated, previous);
                 }
                 while (current != previous);
+                this.AdviseSinkHelper();
             }
         }
 
@@ -198,6 +206,7 @@ namespace XSPDFComSDKEpLib {
                     current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler>(ref this.afterDeleteCommentHandler, updated, previous);
                 }
                 while (current != previous);
+                this.AdviseSinkHelper();
             }
             remove
             {
@@ -210,6 +219,7 @@ namespace XSPDFComSDKEpLib {
                     current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler>(ref this.afterDeleteCommentHandler, updated, previous);
                 }
                 while (current != previous);
+                this.AdviseSinkHelper();
             }
         }
 
@@ -229,6 +239,7 @@ namespace XSPDFComSDKEpLib {
                     current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterDelSignatureEventHandler>(ref this.afterDelSignatureHandler, updated, previous);
                 }
                 while (current != previous);
+                this.AdviseSinkHelper();
             }
             remove
             {
@@ -241,6 +252,7 @@ namespace XSPDFComSDKEpLib {
                     current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterDelSignatureEventHandler>(ref this.afterDelSignatureHandler, updated, previous);
                 }
                 while (current != previous);
+                this.AdviseSinkHelper();
             }
         }
 
@@ -260,6 +272,7 @@ namespace XSPDFComSDKEpLib {
                     current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterNormalSealBtnDownEventHandler>(ref this.afterNormalSealBtnDownHandler, updated, previous);
                 }
                 while (current != previous);
+                this.AdviseSinkHelper();
             }
             remove
             {
@@ -272,6 +285,7 @@ namespace XSPDFComSDKEpLib {
                     current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterNormalSealBtnDownEventHandler>(ref this.afterNormalSealBtnDownHandler, updated, previous);
                 }
                 while (current != previous);
+                this.AdviseSinkHelper();
             }
         }
 
@@ -291,6 +305,7 @@ namespace XSPDFComSDKEpLib {
                     current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterOpenFileEventHandler>(ref this.afterOpenFileHandler, updated, previous);
                 }
                 while (current != previous);
+                this.AdviseSinkHelper();
             }
             remove
             {
@@ -303,6 +318,7 @@ namespace XSPDFComSDKEpLib {
                     current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterOpenFileEventHandler>(ref this.afterOpenFileHandler, updated, previous);
                 }
                 while (current != previous);
+                this.AdviseSinkHelper();
             }
         }
 
@@ -322,6 +338,7 @@ namespace XSPDFComSDKEpLib {
                     current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterSignPDFEventHandler>(ref this.afterSignPDFHandler, updated, previous);
                 }
                 while (current != previous);
+                this.AdviseSinkHelper();
             }
             remove
             {
@@ -334,6 +351,7 @@ namespace XSPDFComSDKEpLib {
                     current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterSignPDFEventHandler>(ref this.afterSignPDFHandler, updated, previous);
                 }
                 while (current != previous);
+                this.AdviseSinkHelper();
             }
         }
 
@@ -353,6 +371,7 @@ namespace XSPDFComSDKEpLib {
                     current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler>(ref this.afterUpdateCommentInfoHandler, updated, previous);
                 }
                 while (current != previous);
+                this.AdviseSinkHelper();
             }
             remove
             {
@@ -365,6 +384,7 @@ namespace XSPDFComSDKEpLib {
                     current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler>(ref this.afterUpdateCommentInfoHandler, updated, previous);
                 }
                 while (current != previous);
+                this.AdviseSinkHelper();
             }
         }
 
@@ -384,6 +404,7 @@ namespace XSPDFComSDKEpLib {
                     current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterUploadFileEventHandler>(ref this.afterUploadFileHandler, updated, previous);
                 }
                 while (current != previous);
+                this.AdviseSinkHelper();
             }
             remove
             {
@@ -396,12 +417,83 @@ namespace XSPDFComSDKEpLib {
                     current = Interlocked.CompareExchange<_DXSPDFComSDKEpEvents_AfterUploadFileEventHandler>(ref this.afterUploadFileHandler, updated, previous);
                 }
                 while (current != previous);
+                this.AdviseSinkHelper();
             }
         }
 
+        /// <summary>
+        /// Unadvises the sink helper and releases the connection point, if Init found one. Any
+        /// exception is swallowed, so disposal never throws.
+        /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                try
+                {
+                    if (this.m_ConnectionPoint != null)
+                    {
+                        foreach (_DXSPDFComSDKEpEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                        {
+                            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Looks up the connection point of the event interface (_DXSPDFComSDKEpEvents) and starts
+        /// an empty helper list. FindConnectionPoint throws if the container does not offer it.
+        /// </summary>
+        private void Init()
+        {
+            IConnectionPoint connectionPoint = null;
+            Guid riid = new Guid(new byte[] { 0xab, 0x6b, 0x7a, 0x0d, 0x3d, 0xe5, 0x51, 0x4c, 0xa9, 0x7b, 0xa8, 0xbe, 0x51, 0x36, 0xf4, 0xff });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
+            this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        /// <summary>
+        /// Runs after every add and remove. The first call looks up the connection point and
+        /// advises one sink helper on it; each call then hands that helper the current subscriber
+        /// list of every event, so the control's notifications reach exactly those handlers.
+        /// </summary>
+        private void AdviseSinkHelper()
+        {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                if (this.m_aEventSinkHelpers.Count == 0)
+                {
+                    _DXSPDFComSDKEpEvents_SinkHelper advised = new _DXSPDFComSDKEpEvents_SinkHelper();
+                    int cookie = 0;
+                    this.m_ConnectionPoint.Advise(advised, out cookie);
+                    advised.m_dwCookie = cookie;
+                    this.m_aEventSinkHelpers.Add(advised);
+                }
+                _DXSPDFComSDKEpEvents_SinkHelper sinkHelper = (_DXSPDFComSDKEpEvents_SinkHelper)this.m_aEventSinkHelpers[0];
+                sinkHelper.m_AfterAddCommentDelegate = this.afterAddCommentHandler;
+                sinkHelper.m_AfterAutoChageViewDelegate = this.afterAutoChageViewHandler;
+                sinkHelper.m_AfterCloseFileDelegate = this.afterCloseFileHandler;
+                sinkHelper.m_AfterControlReadyDelegate = this.afterControlReadyHandler;
+                sinkHelper.m_AfterDeleteCommentDelegate = this.afterDeleteCommentHandler;
+                sinkHelper.m_AfterDelSignatureDelegate = this.afterDelSignatureHandler;
+                sinkHelper.m_AfterNormalSealBtnDownDelegate = this.afterNormalSealBtnDownHandler;
+                sinkHelper.m_AfterOpenFileDelegate = this.afterOpenFileHandler;
+                sinkHelper.m_AfterSignPDFDelegate = this.afterSignPDFHandler;
+                sinkHelper.m_AfterUpdateCommentInfoDelegate = this.afterUpdateCommentInfoHandler;
+                sinkHelper.m_AfterUploadFileDelegate = this.afterUploadFileHandler;
+            }
         }
 	}
 }
