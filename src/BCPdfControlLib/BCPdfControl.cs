@@ -38,7 +38,7 @@ namespace BCPdfControlLib {
         /// Lock-free add. It reads afterSignHandler, builds the combined delegate, and stores it only
         /// if afterSignHandler still holds the value it read; otherwise it retries with the newer
         /// value. This way concurrent adds and removes never drop a handler. Adding null leaves the
-        /// list unchanged.
+        /// list unchanged. AdviseSinkHelper then hands the new list to the advised sink helper.
         /// </summary>
         public event __BCPdfControl_AfterSignEventHandler AfterSign {
             add {
@@ -54,6 +54,7 @@ namespace BCPdfControlLib {
                     current = Interlocked.CompareExchange(ref this.afterSignHandler, updated, previous);
                 }
                 while (((object)current != (object)previous));
+                this.AdviseSinkHelper();
             }
             remove {
                 __BCPdfControl_AfterSignEventHandler current;
@@ -67,6 +68,7 @@ namespace BCPdfControlLib {
                     current = Interlocked.CompareExchange(ref this.afterSignHandler, updated, previous);
                 }
                 while (((object)current != (object)previous));
+                this.AdviseSinkHelper();
             }
         }
 
@@ -84,6 +86,7 @@ namespace BCPdfControlLib {
                     current = Interlocked.CompareExchange(ref this.afterDeleteHandler, updated, previous);
                 }
                 while (((object)current != (object)previous));
+                this.AdviseSinkHelper();
             }
             remove {
                 __BCPdfControl_AfterDeleteEventHandler current;
@@ -95,11 +98,63 @@ namespace BCPdfControlLib {
                     current = Interlocked.CompareExchange(ref this.afterDeleteHandler, updated, previous);
                 }
                 while (((object)current != (object)previous));
+                this.AdviseSinkHelper();
             }
         }
 
+        /// <summary>
+        /// Unadvises the sink helper and releases the connection point, if Init found one. Any
+        /// exception is swallowed, so disposal never throws.
+        /// </summary>
         public void Dispose() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        foreach (__BCPdfControl_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (Exception) {
+                }
+            }
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Looks up the connection point of the event interface (__BCPdfControl) and starts an
+        /// empty helper list. FindConnectionPoint throws if the container does not offer it.
+        /// </summary>
+        private void Init() {
+            IConnectionPoint connectionPoint = null;
+            Guid riid = new Guid(new byte[] { 0x4d, 0x55, 0xe8, 0x2b, 0xa3, 0x22, 0x93, 0x4d, 0x9e, 0x76, 0xa2, 0x9a, 0xa6, 0x1f, 0x1b, 0x75 });
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        /// <summary>
+        /// Runs after every add and remove. The first call looks up the connection point and
+        /// advises one sink helper on it; each call then hands that helper the current subscriber
+        /// list of both events, so the viewer's notifications reach exactly those handlers.
+        /// </summary>
+        private void AdviseSinkHelper() {
+            lock (this) {
+                if (m_ConnectionPoint == null) {
+                    Init();
+                }
+                if (m_aEventSinkHelpers.Count == 0) {
+                    __BCPdfControl_SinkHelper advised = new __BCPdfControl_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(advised, out cookie);
+                    advised.m_dwCookie = cookie;
+                    m_aEventSinkHelpers.Add(advised);
+                }
+                __BCPdfControl_SinkHelper sinkHelper = (__BCPdfControl_SinkHelper)m_aEventSinkHelpers[0];
+                sinkHelper.m_AfterSignDelegate = afterSignHandler;
+                sinkHelper.m_AfterDeleteDelegate = afterDeleteHandler;
+            }
         }
     }
     

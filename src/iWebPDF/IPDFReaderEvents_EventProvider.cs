@@ -476,28 +476,437 @@ namespace iWebPDF
         }
 
         /// <summary>
-        /// This and the events below are plain field-like events. Adding to them creates no COM
-        /// connection, so their handlers are only called if this class raises them itself.
+        /// This and the events below follow the same pattern as OnAddSignature.
         /// </summary>
-        public event IPDFReaderEvents_OnModSignatureEventHandler OnModSignature;
+        public event IPDFReaderEvents_OnModSignatureEventHandler OnModSignature
+        {
+            add
+            {
+                lock (this)
+                {
+                    if (m_ConnectionPoint == null) Init();
+                    var helper = new IPDFReaderEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnModSignatureDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
+                }
+            }
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int length = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < length; i++)
+                        {
+                            IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (helper.m_OnModSignatureDelegate != null && helper.m_OnModSignatureDelegate.Equals(value))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (length <= 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
 
-        public event IPDFReaderEvents_OnOpenEventHandler OnOpen;
+        public event IPDFReaderEvents_OnOpenEventHandler OnOpen
+        {
+            add
+            {
+                lock (this)
+                {
+                    if (m_ConnectionPoint == null) Init();
+                    var helper = new IPDFReaderEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnOpenDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
+                }
+            }
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int length = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < length; i++)
+                        {
+                            IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (helper.m_OnOpenDelegate != null && helper.m_OnOpenDelegate.Equals(value))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (length <= 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
 
-        public event IPDFReaderEvents_OnPageNoChangeEventHandler OnPageNoChange;
+        public event IPDFReaderEvents_OnPageNoChangeEventHandler OnPageNoChange
+        {
+            add
+            {
+                lock (this)
+                {
+                    if (m_ConnectionPoint == null) Init();
+                    var helper = new IPDFReaderEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnPageNoChangeDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
+                }
+            }
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int length = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < length; i++)
+                        {
+                            IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (helper.m_OnPageNoChangeDelegate != null && helper.m_OnPageNoChangeDelegate.Equals(value))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (length <= 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
 
-        public event IPDFReaderEvents_OnPostilCancelEventHandler OnPostilCancel;
+        public event IPDFReaderEvents_OnPostilCancelEventHandler OnPostilCancel
+        {
+            add
+            {
+                lock (this)
+                {
+                    if (m_ConnectionPoint == null) Init();
+                    var helper = new IPDFReaderEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnPostilCancelDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
+                }
+            }
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int length = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < length; i++)
+                        {
+                            IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (helper.m_OnPostilCancelDelegate != null && helper.m_OnPostilCancelDelegate.Equals(value))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (length <= 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
 
-        public event IPDFReaderEvents_OnPostilFinishEventHandler OnPostilFinish;
+        public event IPDFReaderEvents_OnPostilFinishEventHandler OnPostilFinish
+        {
+            add
+            {
+                lock (this)
+                {
+                    if (m_ConnectionPoint == null) Init();
+                    var helper = new IPDFReaderEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnPostilFinishDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
+                }
+            }
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int length = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < length; i++)
+                        {
+                            IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (helper.m_OnPostilFinishDelegate != null && helper.m_OnPostilFinishDelegate.Equals(value))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (length <= 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
 
-        public event IPDFReaderEvents_OnSnapShotEventHandler OnSnapShot;
+        public event IPDFReaderEvents_OnSnapShotEventHandler OnSnapShot
+        {
+            add
+            {
+                lock (this)
+                {
+                    if (m_ConnectionPoint == null) Init();
+                    var helper = new IPDFReaderEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnSnapShotDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
+                }
+            }
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int length = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < length; i++)
+                        {
+                            IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (helper.m_OnSnapShotDelegate != null && helper.m_OnSnapShotDelegate.Equals(value))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (length <= 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
 
-        public event IPDFReaderEvents_OnStatusEventHandler OnStatus;
+        public event IPDFReaderEvents_OnStatusEventHandler OnStatus
+        {
+            add
+            {
+                lock (this)
+                {
+                    if (m_ConnectionPoint == null) Init();
+                    var helper = new IPDFReaderEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnStatusDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
+                }
+            }
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int length = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < length; i++)
+                        {
+                            IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (helper.m_OnStatusDelegate != null && helper.m_OnStatusDelegate.Equals(value))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (length <= 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
 
-        public event IPDFReaderEvents_OnToolsClickEventHandler OnToolsClick;
+        public event IPDFReaderEvents_OnToolsClickEventHandler OnToolsClick
+        {
+            add
+            {
+                lock (this)
+                {
+                    if (m_ConnectionPoint == null) Init();
+                    var helper = new IPDFReaderEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnToolsClickDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
+                }
+            }
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int length = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < length; i++)
+                        {
+                            IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (helper.m_OnToolsClickDelegate != null && helper.m_OnToolsClickDelegate.Equals(value))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (length <= 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
 
-        public event IPDFReaderEvents_OnWebOpenAfterEventHandler OnWebOpenAfter;
+        public event IPDFReaderEvents_OnWebOpenAfterEventHandler OnWebOpenAfter
+        {
+            add
+            {
+                lock (this)
+                {
+                    if (m_ConnectionPoint == null) Init();
+                    var helper = new IPDFReaderEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnWebOpenAfterDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
+                }
+            }
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int length = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < length; i++)
+                        {
+                            IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (helper.m_OnWebOpenAfterDelegate != null && helper.m_OnWebOpenAfterDelegate.Equals(value))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (length <= 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
 
-        public event IPDFReaderEvents_OnWebSaveAfterEventHandler OnWebSaveAfter;
+        public event IPDFReaderEvents_OnWebSaveAfterEventHandler OnWebSaveAfter
+        {
+            add
+            {
+                lock (this)
+                {
+                    if (m_ConnectionPoint == null) Init();
+                    var helper = new IPDFReaderEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnWebSaveAfterDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
+                }
+            }
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int length = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < length; i++)
+                        {
+                            IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (helper.m_OnWebSaveAfterDelegate != null && helper.m_OnWebSaveAfterDelegate.Equals(value))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (length <= 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
     }
     #endregion
 

@@ -4,11 +4,18 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
+using BCPdfControlLib;
+using DwgOperationLib;
+using ExpressViewerDll;
+using FoxitReaderSDKProLib;
 using HWPOSTILLib;
+using iWebPDF;
 using KTSEDOCAXEXLib;
 using PlugInLib;
 using SZCAPdfSignCtrlLib;
+using WEBOFFICELib;
 using XSPDFComSDKEpLib;
+using iWebPDFEditorLib;
 using Xunit;
 
 namespace Alvorio.Controls.Tests
@@ -31,7 +38,8 @@ namespace Alvorio.Controls.Tests
 
             public ConnectionPoints(Guid source) { this.source = source; }
 
-            public T Sink<T>() => (T)Sinks.Values.Single();
+            /// <summary>The control raising one event: it calls every sink advised on it.</summary>
+            public void Raise<T>(Action<T> call) { foreach (object sink in Sinks.Values.ToList()) call((T)sink); }
 
             public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
             {
@@ -63,11 +71,11 @@ namespace Alvorio.Controls.Tests
             provider.NotifyDocOpened += first;
             provider.NotifyDocOpened += r => results.Add(-r);
 
-            control.Sink<_DHWPostilEvents>().NotifyDocOpened(1);
+            control.Raise<_DHWPostilEvents>(sink => sink.NotifyDocOpened(1));
             Assert.Equal(new[] { 1, -1 }, results);
 
             provider.NotifyDocOpened -= first;
-            control.Sink<_DHWPostilEvents>().NotifyDocOpened(2);
+            control.Raise<_DHWPostilEvents>(sink => sink.NotifyDocOpened(2));
             Assert.Equal(new[] { 1, -1, -2 }, results);
             ((IDisposable)provider).Dispose();
             Assert.Empty(control.Sinks);
@@ -82,10 +90,10 @@ namespace Alvorio.Controls.Tests
             provider.DealStampEnd += stamped;
             provider.FileExport += () => exports++;
 
-            control.Sink<_DKTSEDocAxExEvents>().DealStampEnd();
+            control.Raise<_DKTSEDocAxExEvents>(sink => sink.DealStampEnd());
             provider.DealStampEnd -= stamped;
-            control.Sink<_DKTSEDocAxExEvents>().DealStampEnd();
-            control.Sink<_DKTSEDocAxExEvents>().FileExport();
+            control.Raise<_DKTSEDocAxExEvents>(sink => sink.DealStampEnd());
+            control.Raise<_DKTSEDocAxExEvents>(sink => sink.FileExport());
             Assert.Equal(1, stamps);
             Assert.Equal(1, exports);
         }
@@ -98,9 +106,9 @@ namespace Alvorio.Controls.Tests
             IPDFEvents_OnLoadUrlFinishEventHandler loaded = (type, error) => loads.Add(error);
             provider.OnLoadUrlFinish += loaded;
 
-            control.Sink<IPDFEvents>().OnLoadUrlFinish(0, 7);
+            control.Raise<IPDFEvents>(sink => sink.OnLoadUrlFinish(0, 7));
             provider.OnLoadUrlFinish -= loaded;
-            control.Sink<IPDFEvents>().OnLoadUrlFinish(0, 8);
+            control.Raise<IPDFEvents>(sink => sink.OnLoadUrlFinish(0, 8));
             Assert.Equal(new[] { 7 }, loads);
         }
 
@@ -114,10 +122,10 @@ namespace Alvorio.Controls.Tests
             provider.Click += () => clicks++;
             provider.OnEndWait += ended;
 
-            control.Sink<_DSZCAPdfSignCtrlEvents>().Click();
-            control.Sink<_DSZCAPdfSignCtrlEvents>().OnEndWait(1);
+            control.Raise<_DSZCAPdfSignCtrlEvents>(sink => sink.Click());
+            control.Raise<_DSZCAPdfSignCtrlEvents>(sink => sink.OnEndWait(1));
             provider.OnEndWait -= ended;
-            control.Sink<_DSZCAPdfSignCtrlEvents>().OnEndWait(0);
+            control.Raise<_DSZCAPdfSignCtrlEvents>(sink => sink.OnEndWait(0));
             Assert.Equal(1, clicks);
             Assert.Equal(new[] { 1 }, waits);
         }
@@ -130,12 +138,73 @@ namespace Alvorio.Controls.Tests
             _DXSPDFComSDKEpEvents_AfterOpenFileEventHandler open = () => opened++;
             provider.AfterOpenFile += open;
 
-            control.Sink<_DXSPDFComSDKEpEvents>().AfterOpenFile();
+            control.Raise<_DXSPDFComSDKEpEvents>(sink => sink.AfterOpenFile());
             provider.AfterOpenFile -= open;
-            control.Sink<_DXSPDFComSDKEpEvents>().AfterOpenFile();
+            control.Raise<_DXSPDFComSDKEpEvents>(sink => sink.AfterOpenFile());
             Assert.Equal(1, opened);
             ((IDisposable)provider).Dispose();
             Assert.Empty(control.Sinks);
+        }
+
+        [Fact]
+        public void ViewerAndOfficeEventsReachTheirHandlersUntilRemoved()
+        {
+            var calls = new List<string>();
+
+            var viewer = Provider<__BCPdfControl_Event>(out var viewerControl);
+            __BCPdfControl_AfterSignEventHandler signed = () => calls.Add("AfterSign");
+            viewer.AfterSign += signed;
+            viewerControl.Raise<__BCPdfControl>(sink => sink.AfterSign());
+            viewer.AfterSign -= signed;
+            viewerControl.Raise<__BCPdfControl>(sink => sink.AfterSign());
+
+            var reader = Provider<_DFoxitReaderSDKEvents_Event>(out var readerControl);
+            _DFoxitReaderSDKEvents_OnPageChangeEventHandler paged = () => calls.Add("OnPageChange");
+            reader.OnPageChange += paged;
+            readerControl.Raise<_DFoxitReaderSDKEvents>(sink => sink.OnPageChange());
+            reader.OnPageChange -= paged;
+            readerControl.Raise<_DFoxitReaderSDKEvents>(sink => sink.OnPageChange());
+
+            var dwf = Provider<IAdViewerEvents_Event>(out var dwfControl);
+            IAdViewerEvents_OnKeyDownEventHandler key = (c, handled) => calls.Add("OnKeyDown " + c);
+            dwf.OnKeyDown += key;
+            dwfControl.Raise<IAdViewerEvents>(sink => sink.OnKeyDown(65, null));
+            dwf.OnKeyDown -= key;
+            dwfControl.Raise<IAdViewerEvents>(sink => sink.OnKeyDown(66, null));
+
+            var dwg = Provider<_DDwgOperationEvents_Event>(out var dwgControl);
+            _DDwgOperationEvents_MouseUpEventHandler up = (b, shift, x, y) => calls.Add($"MouseUp {x},{y}");
+            dwg.MouseUp += up;
+            dwgControl.Raise<_DDwgOperationEvents>(sink => sink.MouseUp(1, 0, 10, 20));
+            dwg.MouseUp -= up;
+            dwgControl.Raise<_DDwgOperationEvents>(sink => sink.MouseUp(1, 0, 30, 40));
+
+            var office = Provider<_DWebOfficeEvents_Event>(out var officeControl);
+            _DWebOfficeEvents_NotifyToolBarClickEventHandler clicked = i => calls.Add("NotifyToolBarClick " + i);
+            office.NotifyToolBarClick += clicked;
+            officeControl.Raise<_DWebOfficeEvents>(sink => sink.NotifyToolBarClick(3));
+            office.NotifyToolBarClick -= clicked;
+            officeControl.Raise<_DWebOfficeEvents>(sink => sink.NotifyToolBarClick(4));
+
+            var editor = Provider<_DiWebPDFEditorEvents_Event>(out var editorControl);
+            _DiWebPDFEditorEvents_SignFinishEventHandler finished = ok => calls.Add("SignFinish " + ok);
+            editor.SignFinish += finished;
+            editorControl.Raise<_DiWebPDFEditorEvents>(sink => sink.SignFinish("true"));
+            editor.SignFinish -= finished;
+            editorControl.Raise<_DiWebPDFEditorEvents>(sink => sink.SignFinish("false"));
+            ((IDisposable)editor).Dispose();
+
+            var webReader = Provider<IPDFReaderEvents_Event>(out var webReaderControl);
+            IPDFReaderEvents_OnOpenEventHandler opened = () => calls.Add("OnOpen");
+            webReader.OnClose += () => calls.Add("OnClose");
+            webReader.OnOpen += opened;
+            webReaderControl.Raise<IPDFReaderEvents>(sink => sink.OnOpen());
+            webReader.OnOpen -= opened;
+            webReaderControl.Raise<IPDFReaderEvents>(sink => sink.OnOpen());
+            webReaderControl.Raise<IPDFReaderEvents>(sink => sink.OnClose());
+
+            Assert.Equal(new[] { "AfterSign", "OnPageChange", "OnKeyDown 65", "MouseUp 10,20", "NotifyToolBarClick 3", "SignFinish true", "OnOpen", "OnClose" }, calls);
+            Assert.Empty(editorControl.Sinks);
         }
     }
 }
