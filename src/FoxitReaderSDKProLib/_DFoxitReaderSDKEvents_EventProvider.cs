@@ -11,7 +11,6 @@ namespace FoxitReaderSDKProLib
     /// </summary>
     internal sealed class _DFoxitReaderSDKEvents_EventProvider : _DFoxitReaderSDKEvents_Event, IDisposable
     {
-
         private ArrayList m_aEventSinkHelpers;
 
         private IConnectionPoint m_ConnectionPoint;

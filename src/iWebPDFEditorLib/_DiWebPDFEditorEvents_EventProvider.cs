@@ -11,7 +11,6 @@ namespace iWebPDFEditorLib
     /// </summary>
     internal sealed class _DiWebPDFEditorEvents_EventProvider : _DiWebPDFEditorEvents_Event, IDisposable
     {
-
         private ArrayList m_aEventSinkHelpers;
 
         private IConnectionPoint m_ConnectionPoint;
