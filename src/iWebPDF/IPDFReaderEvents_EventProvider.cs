@@ -476,432 +476,112 @@ namespace iWebPDF
         }
 
         /// <summary>
-        /// This and the events below follow the same pattern as OnAddSignature.
+        /// This and the events below follow the same pattern as OnAddSignature, through
+        /// AddSinkHelper and RemoveSinkHelper.
         /// </summary>
         public event IPDFReaderEvents_OnModSignatureEventHandler OnModSignature
         {
-            add
-            {
-                lock (this)
-                {
-                    if (m_ConnectionPoint == null) Init();
-                    var helper = new IPDFReaderEvents_SinkHelper();
-                    int cookie = 0;
-                    m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
-                    helper.m_OnModSignatureDelegate = value;
-                    m_aEventSinkHelpers.Add(helper);
-                }
-            }
-            remove
-            {
-                lock (this)
-                {
-                    if (m_aEventSinkHelpers != null)
-                    {
-                        int length = m_aEventSinkHelpers.Count;
-                        for (int i = 0; i < length; i++)
-                        {
-                            IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (helper.m_OnModSignatureDelegate != null && helper.m_OnModSignatureDelegate.Equals(value))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (length <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
-                            }
-                        }
-                    }
-                }
-            }
+            add { AddSinkHelper(helper => helper.m_OnModSignatureDelegate = value); }
+            remove { RemoveSinkHelper(helper => helper.m_OnModSignatureDelegate != null && helper.m_OnModSignatureDelegate.Equals(value)); }
         }
 
         public event IPDFReaderEvents_OnOpenEventHandler OnOpen
         {
-            add
-            {
-                lock (this)
-                {
-                    if (m_ConnectionPoint == null) Init();
-                    var helper = new IPDFReaderEvents_SinkHelper();
-                    int cookie = 0;
-                    m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
-                    helper.m_OnOpenDelegate = value;
-                    m_aEventSinkHelpers.Add(helper);
-                }
-            }
-            remove
-            {
-                lock (this)
-                {
-                    if (m_aEventSinkHelpers != null)
-                    {
-                        int length = m_aEventSinkHelpers.Count;
-                        for (int i = 0; i < length; i++)
-                        {
-                            IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (helper.m_OnOpenDelegate != null && helper.m_OnOpenDelegate.Equals(value))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (length <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
-                            }
-                        }
-                    }
-                }
-            }
+            add { AddSinkHelper(helper => helper.m_OnOpenDelegate = value); }
+            remove { RemoveSinkHelper(helper => helper.m_OnOpenDelegate != null && helper.m_OnOpenDelegate.Equals(value)); }
         }
 
         public event IPDFReaderEvents_OnPageNoChangeEventHandler OnPageNoChange
         {
-            add
-            {
-                lock (this)
-                {
-                    if (m_ConnectionPoint == null) Init();
-                    var helper = new IPDFReaderEvents_SinkHelper();
-                    int cookie = 0;
-                    m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
-                    helper.m_OnPageNoChangeDelegate = value;
-                    m_aEventSinkHelpers.Add(helper);
-                }
-            }
-            remove
-            {
-                lock (this)
-                {
-                    if (m_aEventSinkHelpers != null)
-                    {
-                        int length = m_aEventSinkHelpers.Count;
-                        for (int i = 0; i < length; i++)
-                        {
-                            IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (helper.m_OnPageNoChangeDelegate != null && helper.m_OnPageNoChangeDelegate.Equals(value))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (length <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
-                            }
-                        }
-                    }
-                }
-            }
+            add { AddSinkHelper(helper => helper.m_OnPageNoChangeDelegate = value); }
+            remove { RemoveSinkHelper(helper => helper.m_OnPageNoChangeDelegate != null && helper.m_OnPageNoChangeDelegate.Equals(value)); }
         }
 
         public event IPDFReaderEvents_OnPostilCancelEventHandler OnPostilCancel
         {
-            add
-            {
-                lock (this)
-                {
-                    if (m_ConnectionPoint == null) Init();
-                    var helper = new IPDFReaderEvents_SinkHelper();
-                    int cookie = 0;
-                    m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
-                    helper.m_OnPostilCancelDelegate = value;
-                    m_aEventSinkHelpers.Add(helper);
-                }
-            }
-            remove
-            {
-                lock (this)
-                {
-                    if (m_aEventSinkHelpers != null)
-                    {
-                        int length = m_aEventSinkHelpers.Count;
-                        for (int i = 0; i < length; i++)
-                        {
-                            IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (helper.m_OnPostilCancelDelegate != null && helper.m_OnPostilCancelDelegate.Equals(value))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (length <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
-                            }
-                        }
-                    }
-                }
-            }
+            add { AddSinkHelper(helper => helper.m_OnPostilCancelDelegate = value); }
+            remove { RemoveSinkHelper(helper => helper.m_OnPostilCancelDelegate != null && helper.m_OnPostilCancelDelegate.Equals(value)); }
         }
 
         public event IPDFReaderEvents_OnPostilFinishEventHandler OnPostilFinish
         {
-            add
-            {
-                lock (this)
-                {
-                    if (m_ConnectionPoint == null) Init();
-                    var helper = new IPDFReaderEvents_SinkHelper();
-                    int cookie = 0;
-                    m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
-                    helper.m_OnPostilFinishDelegate = value;
-                    m_aEventSinkHelpers.Add(helper);
-                }
-            }
-            remove
-            {
-                lock (this)
-                {
-                    if (m_aEventSinkHelpers != null)
-                    {
-                        int length = m_aEventSinkHelpers.Count;
-                        for (int i = 0; i < length; i++)
-                        {
-                            IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (helper.m_OnPostilFinishDelegate != null && helper.m_OnPostilFinishDelegate.Equals(value))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (length <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
-                            }
-                        }
-                    }
-                }
-            }
+            add { AddSinkHelper(helper => helper.m_OnPostilFinishDelegate = value); }
+            remove { RemoveSinkHelper(helper => helper.m_OnPostilFinishDelegate != null && helper.m_OnPostilFinishDelegate.Equals(value)); }
         }
 
         public event IPDFReaderEvents_OnSnapShotEventHandler OnSnapShot
         {
-            add
-            {
-                lock (this)
-                {
-                    if (m_ConnectionPoint == null) Init();
-                    var helper = new IPDFReaderEvents_SinkHelper();
-                    int cookie = 0;
-                    m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
-                    helper.m_OnSnapShotDelegate = value;
-                    m_aEventSinkHelpers.Add(helper);
-                }
-            }
-            remove
-            {
-                lock (this)
-                {
-                    if (m_aEventSinkHelpers != null)
-                    {
-                        int length = m_aEventSinkHelpers.Count;
-                        for (int i = 0; i < length; i++)
-                        {
-                            IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (helper.m_OnSnapShotDelegate != null && helper.m_OnSnapShotDelegate.Equals(value))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (length <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
-                            }
-                        }
-                    }
-                }
-            }
+            add { AddSinkHelper(helper => helper.m_OnSnapShotDelegate = value); }
+            remove { RemoveSinkHelper(helper => helper.m_OnSnapShotDelegate != null && helper.m_OnSnapShotDelegate.Equals(value)); }
         }
 
         public event IPDFReaderEvents_OnStatusEventHandler OnStatus
         {
-            add
-            {
-                lock (this)
-                {
-                    if (m_ConnectionPoint == null) Init();
-                    var helper = new IPDFReaderEvents_SinkHelper();
-                    int cookie = 0;
-                    m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
-                    helper.m_OnStatusDelegate = value;
-                    m_aEventSinkHelpers.Add(helper);
-                }
-            }
-            remove
-            {
-                lock (this)
-                {
-                    if (m_aEventSinkHelpers != null)
-                    {
-                        int length = m_aEventSinkHelpers.Count;
-                        for (int i = 0; i < length; i++)
-                        {
-                            IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (helper.m_OnStatusDelegate != null && helper.m_OnStatusDelegate.Equals(value))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (length <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
-                            }
-                        }
-                    }
-                }
-            }
+            add { AddSinkHelper(helper => helper.m_OnStatusDelegate = value); }
+            remove { RemoveSinkHelper(helper => helper.m_OnStatusDelegate != null && helper.m_OnStatusDelegate.Equals(value)); }
         }
 
         public event IPDFReaderEvents_OnToolsClickEventHandler OnToolsClick
         {
-            add
-            {
-                lock (this)
-                {
-                    if (m_ConnectionPoint == null) Init();
-                    var helper = new IPDFReaderEvents_SinkHelper();
-                    int cookie = 0;
-                    m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
-                    helper.m_OnToolsClickDelegate = value;
-                    m_aEventSinkHelpers.Add(helper);
-                }
-            }
-            remove
-            {
-                lock (this)
-                {
-                    if (m_aEventSinkHelpers != null)
-                    {
-                        int length = m_aEventSinkHelpers.Count;
-                        for (int i = 0; i < length; i++)
-                        {
-                            IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (helper.m_OnToolsClickDelegate != null && helper.m_OnToolsClickDelegate.Equals(value))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (length <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
-                            }
-                        }
-                    }
-                }
-            }
+            add { AddSinkHelper(helper => helper.m_OnToolsClickDelegate = value); }
+            remove { RemoveSinkHelper(helper => helper.m_OnToolsClickDelegate != null && helper.m_OnToolsClickDelegate.Equals(value)); }
         }
 
         public event IPDFReaderEvents_OnWebOpenAfterEventHandler OnWebOpenAfter
         {
-            add
-            {
-                lock (this)
-                {
-                    if (m_ConnectionPoint == null) Init();
-                    var helper = new IPDFReaderEvents_SinkHelper();
-                    int cookie = 0;
-                    m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
-                    helper.m_OnWebOpenAfterDelegate = value;
-                    m_aEventSinkHelpers.Add(helper);
-                }
-            }
-            remove
-            {
-                lock (this)
-                {
-                    if (m_aEventSinkHelpers != null)
-                    {
-                        int length = m_aEventSinkHelpers.Count;
-                        for (int i = 0; i < length; i++)
-                        {
-                            IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (helper.m_OnWebOpenAfterDelegate != null && helper.m_OnWebOpenAfterDelegate.Equals(value))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (length <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
-                            }
-                        }
-                    }
-                }
-            }
+            add { AddSinkHelper(helper => helper.m_OnWebOpenAfterDelegate = value); }
+            remove { RemoveSinkHelper(helper => helper.m_OnWebOpenAfterDelegate != null && helper.m_OnWebOpenAfterDelegate.Equals(value)); }
         }
 
         public event IPDFReaderEvents_OnWebSaveAfterEventHandler OnWebSaveAfter
         {
-            add
+            add { AddSinkHelper(helper => helper.m_OnWebSaveAfterDelegate = value); }
+            remove { RemoveSinkHelper(helper => helper.m_OnWebSaveAfterDelegate != null && helper.m_OnWebSaveAfterDelegate.Equals(value)); }
+        }
+
+        /// <summary>
+        /// The add of OnAddSignature for the events below: a new helper, advised on the connection
+        /// point, that holds the handler which set puts on it.
+        /// </summary>
+        private void AddSinkHelper(Action<IPDFReaderEvents_SinkHelper> set)
+        {
+            lock (this)
             {
-                lock (this)
-                {
-                    if (m_ConnectionPoint == null) Init();
-                    var helper = new IPDFReaderEvents_SinkHelper();
-                    int cookie = 0;
-                    m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
-                    helper.m_OnWebSaveAfterDelegate = value;
-                    m_aEventSinkHelpers.Add(helper);
-                }
+                if (m_ConnectionPoint == null) Init();
+                var helper = new IPDFReaderEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                set(helper);
+                m_aEventSinkHelpers.Add(helper);
             }
-            remove
+        }
+
+        /// <summary>
+        /// The remove of OnAddSignature for the events below: unadvises the first helper that holds
+        /// the handler, and releases the connection point with the last one.
+        /// </summary>
+        private void RemoveSinkHelper(Func<IPDFReaderEvents_SinkHelper, bool> holds)
+        {
+            lock (this)
             {
-                lock (this)
+                if (m_aEventSinkHelpers != null)
                 {
-                    if (m_aEventSinkHelpers != null)
+                    int length = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < length; i++)
                     {
-                        int length = m_aEventSinkHelpers.Count;
-                        for (int i = 0; i < length; i++)
+                        IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (holds(helper))
                         {
-                            IPDFReaderEvents_SinkHelper helper = (IPDFReaderEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (helper.m_OnWebSaveAfterDelegate != null && helper.m_OnWebSaveAfterDelegate.Equals(value))
+                            m_aEventSinkHelpers.RemoveAt(i);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if (length <= 1)
                             {
-                                m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (length <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
                             }
+                            break;
                         }
                     }
                 }
